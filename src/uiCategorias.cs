@@ -655,7 +655,7 @@ namespace Cynovik
 				{
 					// The path is relative, so it resolves against the process working directory;
 					// Bitmap.FromFile throws if the file is missing.
-					sImagenBoton = "img\\cat\\" + node.Attributes.GetNamedItem("img").Value;
+					sImagenBoton = "img/cat/" + node.Attributes.GetNamedItem("img").Value;
 				}
 
 				grpCategorias.Controls[cntBtns].Text = sNombre;

@@ -2177,10 +2177,10 @@ namespace Cynovik
         }
         private System.Drawing.Image GetImage(DataRow dr)
         {
-            if (System.IO.File.Exists(@"img\pro\" + dr["ProductImage"].ToString()))
-                return System.Drawing.Image.FromFile(@"img\pro\" + dr["ProductImage"].ToString());
+            if (System.IO.File.Exists(@"img/pro/" + dr["ProductImage"].ToString()))
+                return System.Drawing.Image.FromFile(@"img/pro/" + dr["ProductImage"].ToString());
             else
-                return System.Drawing.Image.FromFile(@"img\sys\sinimagen.jpg");
+                return System.Drawing.Image.FromFile(@"img/sys/sinimagen.jpg");
         }
         private string GetTitulo(DataRow dr)
         {

@@ -547,6 +547,33 @@ namespace Cynovik
 		}
 
 		/// <summary>
+		/// Puts the children of a level on the tiles. A child named Productos means the level
+		/// holds items: its id goes to _categoria and the tiles stay as they were (false).
+		/// Otherwise children 1 to 12 fill the slots, the rest are emptied (true).
+		/// </summary>
+		private bool PonerNombres(XmlNodeList xmlCategoria)
+		{
+			foreach (XmlNode nodo in xmlCategoria)
+			{
+				if (nodo.Attributes.GetNamedItem("name").Value == "Productos")
+				{
+					_categoria = nodo.Attributes.GetNamedItem("id").Value;
+					return false;
+				}
+			}
+			for (int k = 1; k < 13; k++)
+			{
+				XmlNode nodo = k <= xmlCategoria.Count ? xmlCategoria[k - 1] : null;
+				XmlNode imagen = nodo == null ? null : nodo.Attributes.GetNamedItem("img");
+				sCategorias[k] = nodo == null ? null : nodo.Attributes.GetNamedItem("id").Value;
+				sNombresCategorias[k] = nodo == null ? null : nodo.Attributes.GetNamedItem("name").Value;
+				sImagenCategorias[k] = imagen == null ? null : "img/cat/" + imagen.Value;
+			}
+			EscribirTextos();
+			return true;
+		}
+
+		/// <summary>
 		/// For each slot from 1 to 12, a non-null name shows the matching button with that caption
 		/// and loads its background from the image path, or clears the background when the path is
 		/// null. A null name hides the button and leaves its old text and image in place.

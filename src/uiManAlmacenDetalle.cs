@@ -858,7 +858,7 @@ namespace Cynovik
 					}
 
 					//Si hay una imagen anterior la borramos
-					FileInfo fic = new FileInfo(Application.StartupPath + "\\" + sImageName);
+					FileInfo fic = new FileInfo(Application.StartupPath + "/" + sImageName);
 					if (fic.Exists)
 					{
 						fic.Delete();
@@ -868,7 +868,7 @@ namespace Cynovik
 					
 					sImageName = g + "." + fileType;
 
-					string sFileName = Application.StartupPath + "\\" + sImageName;
+					string sFileName = Application.StartupPath + "/" + sImageName;
 
 					FileInfo fi = new FileInfo(sFileName);
 					if (!fi.Exists)
@@ -877,7 +877,7 @@ namespace Cynovik
 						fiN.CopyTo(sFileName);
 					}
 
-					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "\\" + sImageName);
+					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 					bImagen=true;
 					bGenPic=true;
 					cmdCancelar.Text	= "Cancelar";
@@ -904,12 +904,12 @@ namespace Cynovik
 			Bitmap bmpImagen = GenerateFolderPic(txtNombre.Text);
 
 			string g = Guid.NewGuid().ToString();
-			bmpImagen.Save(Application.StartupPath + "\\" + g + ".jpg",ImageFormat.Jpeg);
+			bmpImagen.Save(Application.StartupPath + "/" + g + ".jpg",ImageFormat.Jpeg);
 			bmpImagen.Dispose();
 
 			sImageName =  g + ".jpg";
 
-			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "\\" + sImageName);
+			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 			bImagen = true;
 			cmdCancelar.Text	= "Cancelar";
 			cmdCancelar.Enabled = true;
@@ -1123,13 +1123,13 @@ namespace Cynovik
 					picImagenProducto.Image.Dispose();
 				}
 
-				string sFicImagen = "img\\pro\\" +  sImageName;
+				string sFicImagen = "img/pro/" +  sImageName;
 
 				FileInfo finalF = new FileInfo(sFicImagen);
 				if (!finalF.Exists)
 				{
 					//Copiamos La imagen creada a fichero
-					FileInfo iPic = new FileInfo(Application.StartupPath +"\\"+ sImageName);
+					FileInfo iPic = new FileInfo(Application.StartupPath +"/"+ sImageName);
 					iPic.CopyTo(sFicImagen);
 
 					//Borramos de la carpeta local
@@ -1215,7 +1215,7 @@ namespace Cynovik
 			//Si hay una imagen creada la borramos
 			if(sImageName != "")
 			{
-				FileInfo fic = new FileInfo(Application.StartupPath + "\\" + sImageName);
+				FileInfo fic = new FileInfo(Application.StartupPath + "/" + sImageName);
 				fic.Delete();
 			}
 
@@ -1327,14 +1327,14 @@ namespace Cynovik
 					sImageName = proDS.SellerProducts.Rows[0]["ProductImage"].ToString();
 
 					//Si no existe el fichero en el disco cogemos imagen por defecto
-					if(File.Exists("img\\pro\\" + sImageName))
+					if(File.Exists("img/pro/" + sImageName))
 					{
 						bGenPic=true;
-						picImagenProducto.Image = Image.FromFile("img\\pro\\" + sImageName);
+						picImagenProducto.Image = Image.FromFile("img/pro/" + sImageName);
 					}
 					else
 					{
-						picImagenProducto.Image = Image.FromFile("img\\sys\\sinimagen.jpg");
+						picImagenProducto.Image = Image.FromFile("img/sys/sinimagen.jpg");
 					}
 
 					lstProductos.Size = new Size(984,392);

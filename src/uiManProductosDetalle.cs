@@ -800,7 +800,7 @@ namespace Cynovik
 					if (picImagenProducto.Image != null) picImagenProducto.Image.Dispose();
 
 					//Borramos la imagen ya que hemos elegido una nueva
-					FileInfo fiImagen = new FileInfo(Application.StartupPath + "\\" + sImageName);
+					FileInfo fiImagen = new FileInfo(Application.StartupPath + "/" + sImageName);
 					if(fiImagen.Exists)
 						fiImagen.Delete();
 
@@ -809,7 +809,7 @@ namespace Cynovik
 					string folderRandom = g.ToString();
 
 					sImageName = folderRandom + "." + sExtension;
-					string imagePath = Application.StartupPath + "\\" + sImageName;
+					string imagePath = Application.StartupPath + "/" + sImageName;
 					FileInfo fiNewImagen = new FileInfo(imagePath);
 					if(!fiNewImagen.Exists)
 					{
@@ -818,7 +818,7 @@ namespace Cynovik
 						fileInfo2.CopyTo(imagePath);
 					}
 
-					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "\\" + sImageName);
+					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 					bImagen = true;
 					bGenPic = true;
 					cmdCancelar.Text = "Cancelar";
@@ -841,12 +841,12 @@ namespace Cynovik
 			//GeneramosLaImagen
 			Bitmap Folder = GenerateFolderPic(txtNombreCorto.Text);
 			//Grabamos la imagen generada
-			Folder.Save(Application.StartupPath + "\\" + folderRandom + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+			Folder.Save(Application.StartupPath + "/" + folderRandom + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
 			//Eliminamos la imagen de memoria
 			Folder.Dispose();
 			sImageName = folderRandom + ".jpg";
 
-			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "\\" + sImageName);
+			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 			bImagen = true;
 			cmdCancelar.Text = "Cancelar";
 			cmdCancelar.Enabled = true;
@@ -1068,12 +1068,12 @@ namespace Cynovik
 				if (picImagenProducto.Image != null) picImagenProducto.Image.Dispose();
 
 				//Copiamos la imagen seleccionada
-				const string sSrc = "img\\pro\\";
+				const string sSrc = "img/pro/";
 				string sImgDest = sSrc + sImageName;
 				FileInfo fiImg = new FileInfo(sImgDest);
 				if(!fiImg.Exists)
 				{
-					FileInfo fileSrc = new FileInfo(Application.StartupPath + "\\" + sImageName);
+					FileInfo fileSrc = new FileInfo(Application.StartupPath + "/" + sImageName);
 					fileSrc.CopyTo(sImgDest);
 					fileSrc.Delete();
 				}
@@ -1179,7 +1179,7 @@ namespace Cynovik
 			//Eliminamos la imagen subida
 			if (sImageName != "")
 			{
-				FileInfo fiDelImg = new FileInfo(Application.StartupPath + "\\" + sImageName);
+				FileInfo fiDelImg = new FileInfo(Application.StartupPath + "/" + sImageName);
 				fiDelImg.Delete();
 			}
 
@@ -1293,14 +1293,14 @@ namespace Cynovik
 
 						sImageName = ds.Products.Rows[0]["ProductImage"].ToString();
 
-						if (File.Exists("img\\pro\\" + sImageName))
+						if (File.Exists("img/pro/" + sImageName))
 						{
 							bGenPic = true;
-							picImagenProducto.Image = System.Drawing.Image.FromFile("img\\pro\\" + sImageName);
+							picImagenProducto.Image = System.Drawing.Image.FromFile("img/pro/" + sImageName);
 						}
 						else
 						{
-							picImagenProducto.Image = System.Drawing.Image.FromFile("img\\sys\\sinimagen.jpg");
+							picImagenProducto.Image = System.Drawing.Image.FromFile("img/sys/sinimagen.jpg");
 						}
 
 						lstProductos.Size = new Size(984,392);

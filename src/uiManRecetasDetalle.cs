@@ -1052,10 +1052,10 @@ namespace Cynovik
                     if (picImagenProducto.Image != null)
                         picImagenProducto.Image.Dispose();
 
-                    if (File.Exists("img\\pro\\" + ProductDS.Products.Rows[0]["ProductImage"].ToString()))
-                        picImagenProducto.Image = System.Drawing.Image.FromFile("img\\pro\\" + ProductDS.Products.Rows[0]["ProductImage"].ToString());
+                    if (File.Exists("img/pro/" + ProductDS.Products.Rows[0]["ProductImage"].ToString()))
+                        picImagenProducto.Image = System.Drawing.Image.FromFile("img/pro/" + ProductDS.Products.Rows[0]["ProductImage"].ToString());
                     else
-                        picImagenProducto.Image = System.Drawing.Image.FromFile("img\\sys\\sinimagen.jpg");
+                        picImagenProducto.Image = System.Drawing.Image.FromFile("img/sys/sinimagen.jpg");
                 }
 
                 countBO.GetRecipeByProductId(RecipeDS, ProductId);

@@ -1545,11 +1545,11 @@ namespace Cynovik
 		}
 		private Image GetImage(DataRow dr)
 		{
-			if(!File.Exists(@"img\pro\" + dr["ProductImage"].ToString()))
+			if(!File.Exists(@"img/pro/" + dr["ProductImage"].ToString()))
 			{
-				return Image.FromFile(@"img\sys\sinimagen.jpg");
+				return Image.FromFile(@"img/sys/sinimagen.jpg");
 			}
-			return Image.FromFile(@"img\pro\" + dr["ProductImage"].ToString());
+			return Image.FromFile(@"img/pro/" + dr["ProductImage"].ToString());
 		}
 		private string GetTitulo(DataRow dr)
 		{
