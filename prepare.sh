@@ -9,6 +9,7 @@ need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 command -v cupsd >/dev/null || need+=(cups)
+command -v pdftotext >/dev/null || need+=(poppler-utils)
 [ -e /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
 locale -a 2>/dev/null | grep -qi '^es_ES.utf8$' || need+=(locales)
 if [ ${#need[@]} -gt 0 ]; then

@@ -1996,6 +1996,7 @@ namespace Cynovik
         {
             int i = 1;
             int curItems = 14;
+            bool bPendiente = false;
 
             iTotalTicket = 0;
 
@@ -2067,6 +2068,7 @@ namespace Cynovik
                                     }
                                     break;
                             }
+                            bPendiente = bPendiente || bCocina;
                         }
                         else
                             ResetButtons(curItems, true);
@@ -2108,6 +2110,7 @@ namespace Cynovik
                 cmdMas.Enabled = true;
             }
 
+            bCocina = bPendiente;
             if (bCocina)
             {
                 cmdCerrar.Text = "";

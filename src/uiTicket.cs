@@ -900,7 +900,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 1)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 1)
         {
           this.lblDescuentoValue.Text = "1";
         }
@@ -940,7 +940,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 2)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 2)
         {
           this.lblDescuentoValue.Text = "2";
         }
@@ -980,7 +980,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 3)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 3)
         {
           this.lblDescuentoValue.Text = "3";
         }
@@ -1020,7 +1020,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 4)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 4)
         {
           this.lblDescuentoValue.Text = "4";
         }
@@ -1050,15 +1050,14 @@ namespace Cynovik
             }
             else
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "5" +
-                this.lblPagarValue.Text.Substring(this.lblPagarValue.Text.Length -4,2);
+              this.lblPagarValue.Text = "5";
             }
           }
         }
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 5)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 5)
         {
           this.lblDescuentoValue.Text = "5";
         }
@@ -1095,7 +1094,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 6)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 6)
         {
           this.lblDescuentoValue.Text = "6";
         }
@@ -1132,7 +1131,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 7)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 7)
         {
           this.lblDescuentoValue.Text = "7";
         }
@@ -1169,7 +1168,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 8)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 8)
         {
           this.lblDescuentoValue.Text = "8";
         }
@@ -1206,7 +1205,7 @@ namespace Cynovik
       }
       else
       {
-        if (int.Parse(lblTotalValue.Text.Substring(0, 1)) > 9)
+        if (decimal.Parse(lblTotalValue.Text.Substring(0, lblTotalValue.Text.Length - 2)) > 9)
         {
           this.lblDescuentoValue.Text = "9";
         }

@@ -10,9 +10,9 @@ namespace Cynovik.Tests
 		public void StartMenuShowsTheButtonsThatAppParamsActivate()
 		{
 			Db.Reset();
-			using (uiInicio inicio = new uiInicio())
+			uiInicio inicio = Ui.Start();
+			inicio.Show();
 			{
-				inicio.Show();
 				foreach (string b in new[] { "cmdRegistradora", "cmdCocina", "cmdProductos", "cmdAlmacen", "cmdPrecios", "cmdPedidosSemanal", "cmdPedidosMensual", "cmdPedidosAnual" })
 					Assert.True(Ui.Get<Button>(inicio, b).Visible, b);
 				Assert.StartsWith("Rentabilidad Mensual (", Ui.Get<Button>(inicio, "cmdPedidosMensual").Text);

@@ -48,6 +48,15 @@ namespace Cynovik.Tests
 		}
 	}
 
+	/// <summary>A line of an open bill.</summary>
+	public static class Bill
+	{
+		public static void Line(int cartId, int productId, int quantity, int quantityCooked, int status)
+		{
+			Db.Exec("INSERT INTO ShoppingCart (CartID, ProductID, Quantity, QuantityCooked, ProductStatus) VALUES (@p0, @p1, @p2, @p3, @p4)", cartId, productId, quantity, quantityCooked, status);
+		}
+	}
+
 	/// <summary>What a user does on a form: read its controls, click its buttons.</summary>
 	public static class Ui
 	{
@@ -74,10 +83,64 @@ namespace Cynovik.Tests
 			throw new Xunit.Sdk.XunitException(typeof(T).Name + " is not open");
 		}
 
+		/// <summary>
+		/// Acts on the next modal window (a dialog or a MessageBox) whose title or type fits, from
+		/// inside its modal loop: the caller then clicks what opens it.
+		/// </summary>
+		public static void OnModal(System.Predicate<Form> fits, System.Action<Form> act)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms)
+					if (f.Modal && fits(f))
+					{
+						timer.Dispose();
+						act(f);
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		/// <summary>Answers "Sí" to the next MessageBox.</summary>
+		public static void AnswerYes()
+		{
+			OnModal(f => f.GetType().Name.Contains("MessageBox"), f => { f.DialogResult = DialogResult.Yes; });
+		}
+
+		public static void Type(Form form, string textBox, string text)
+		{
+			TextBox t = Get<TextBox>(form, textBox);
+			typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { EventArgs.Empty });
+			t.Text = text;
+			typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { EventArgs.Empty });
+		}
+
+		private static uiInicio inicio;
+
+		/// <summary>The start menu, made once as Main makes it (it reads the category trees for every screen).</summary>
+		public static uiInicio Start()
+		{
+			if (inicio == null) inicio = new uiInicio();
+			return inicio;
+		}
+
+		/// <summary>Starts a waiter's register task as uiCamareros does; the bills screen opens.</summary>
+		public static uiCuentas Waiter(int n)
+		{
+			CloseAll();
+			Start();
+			uiCamareros camareros = new uiCamareros();
+			camareros.Show();
+			Click(camareros, "cmdContinuar" + n);
+			return Open<uiCuentas>();
+		}
+
 		public static void CloseAll()
 		{
 			foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-				((Form)f).Dispose();
+				if (f != inicio) ((Form)f).Dispose();
 		}
 	}
 }
