@@ -629,6 +629,7 @@ namespace Cynovik
 			}
 			DateTime i=DateTime.Parse("1/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString());
 			DateTime j=i.AddMonths(1);
+			sellerProductDS.Clear();
 			productBO.GetEndDateSellerProducts(sellerProductDS,i,@j.AddDays(-1),0,0);
 			if (sellerProductDS.SellerProducts.Rows.Count != 0)
 			{
@@ -646,6 +647,7 @@ namespace Cynovik
 			{
 				this.lstProductosComprar.Items.Remove(lvi);
 			}
+			sellerProductDS.Clear();
 			productBO.GetBuySellerProducts(sellerProductDS, 0, 0);
 			if (sellerProductDS.SellerProducts.Rows.Count != 0)
 			{
