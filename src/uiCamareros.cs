@@ -604,7 +604,7 @@ namespace Cynovik
 
 		private void CargarAlmacen()
 		{
-			foreach (ListViewItem lvi in this.lstProductosAlarma.Items)
+			foreach (ListViewItem lvi in new System.Collections.ArrayList(this.lstProductosAlarma.Items))
 			{
 				this.lstProductosAlarma.Items.Remove(lvi);
 			}
@@ -623,7 +623,7 @@ namespace Cynovik
 					}
 				}
 			}
-			foreach (ListViewItem lvi in this.lstProductosCaducidad.Items)
+			foreach (ListViewItem lvi in new System.Collections.ArrayList(this.lstProductosCaducidad.Items))
 			{
 				this.lstProductosCaducidad.Items.Remove(lvi);
 			}
@@ -643,7 +643,7 @@ namespace Cynovik
 					}
 				}
 			}
-			foreach (ListViewItem lvi in this.lstProductosComprar.Items)
+			foreach (ListViewItem lvi in new System.Collections.ArrayList(this.lstProductosComprar.Items))
 			{
 				this.lstProductosComprar.Items.Remove(lvi);
 			}

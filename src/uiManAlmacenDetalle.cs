@@ -986,7 +986,7 @@ namespace Cynovik
 				ProductBusinessObject proBO = new ProductBusinessObject();
 				proBO.DeleteSellerProduct(productID);
 
-				foreach(ListViewItem li in lstProductos.Items)
+				foreach(ListViewItem li in new System.Collections.ArrayList(lstProductos.Items))
 				{
 					lstProductos.Items.Remove(li);
 				}
@@ -1039,6 +1039,8 @@ namespace Cynovik
 		private void cmdNuevo_Click(object sender, System.EventArgs e)
 		{
 			bImagen = false;
+			bGenPic = false;
+			sImageName = "";
 			ProductData = new string[10]{"","","","0","","0",DateTime.Now.AddDays(1).ToShortDateString(),"0,00 €","",""};
 
 			lstProductos.SelectedItems.Clear();
@@ -1153,7 +1155,7 @@ namespace Cynovik
 				proBO.UpdateSellerProduct(productID,arrCategoriasID[i].ToString(),txtNombre.Text,sImageName,txtDescripcion.Text,Decimal.Parse(txtCantidad.Text),txtUnidad.Text,Decimal.Parse(txtPrecioProducto.Text.Remove(txtPrecioProducto.Text.Length-2,2)),Int32.Parse(txtAlarmaCantidad.Text),DateTime.Parse(txtCaducidad.Text));
 			}
 
-			foreach(ListViewItem li in lstProductos.Items)
+			foreach(ListViewItem li in new System.Collections.ArrayList(lstProductos.Items))
 			{
 				lstProductos.Items.Remove(li);
 			}
@@ -1334,6 +1336,7 @@ namespace Cynovik
 					}
 					else
 					{
+						bGenPic=false;
 						picImagenProducto.Image = Image.FromFile("img/sys/sinimagen.jpg");
 					}
 

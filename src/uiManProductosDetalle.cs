@@ -922,7 +922,7 @@ namespace Cynovik
 					ProductBusinessObject pbo = new ProductBusinessObject();
 					pbo.DeleteProduct(iIndex);
 					//Elimanos los productos, ya que no tenemos otra manera de refrescar el ListView
-					foreach(ListViewItem lviProductItem in lstProductos.Items)
+					foreach(ListViewItem lviProductItem in new System.Collections.ArrayList(lstProductos.Items))
 					{
 						lstProductos.Items.Remove(lviProductItem);
 					}
@@ -984,6 +984,8 @@ namespace Cynovik
 		private void cmdNuevo_Click(object sender, System.EventArgs e)
 		{
 			bImagen = false;
+			bGenPic = false;
+			sImageName = "";
 			ProductData = new string[] {"","false","false","","","0,00 €","0,00 €","","",""};
 
 			//Limpiamos la seleccion del producto
@@ -1113,7 +1115,7 @@ namespace Cynovik
 			}
 
 			//Elimanos los productos, ya que no tenemos otra manera de refrescar el ListView
-			foreach(ListViewItem lviProductItem in lstProductos.Items)
+			foreach(ListViewItem lviProductItem in new System.Collections.ArrayList(lstProductos.Items))
 			{
 				lstProductos.Items.Remove(lviProductItem);
 			}
@@ -1300,6 +1302,7 @@ namespace Cynovik
 						}
 						else
 						{
+							bGenPic = false;
 							picImagenProducto.Image = System.Drawing.Image.FromFile("img/sys/sinimagen.jpg");
 						}
 

@@ -107,7 +107,7 @@ namespace Cynovik
                 }
             }
 
-            PonerGenero(0);
+            cbCategoria.SelectedIndex = 0;
         }
 
         protected override void Dispose(bool disposing)
@@ -1010,7 +1010,7 @@ namespace Cynovik
 
         private string GetProductListPrecioTxt(DataRow dr, int ProductFamily)
         {
-            decimal Precio = decimal.Parse(dr["UnitCost"].ToString());
+            decimal Precio = decimal.Parse(dr[ProductFamily == 0 ? "UnitCost" : "SellerUnitCost"].ToString());
             string StrPrecio = Precio.ToString("N") + " €";
 
             return StrPrecio;
@@ -1061,7 +1061,7 @@ namespace Cynovik
                 countBO.GetRecipeByProductId(RecipeDS, ProductId);
                 if (RecipeDS.ProductRecipes.Rows.Count > 0)
                 {
-                    foreach (ListViewItem li in lstReceta.Items)
+                    foreach (ListViewItem li in new System.Collections.ArrayList(lstReceta.Items))
                     {
                         lstReceta.Items.Remove(li);
                     }
@@ -1083,7 +1083,7 @@ namespace Cynovik
                 }
                 else
                 {
-                    foreach (ListViewItem li in lstReceta.Items)
+                    foreach (ListViewItem li in new System.Collections.ArrayList(lstReceta.Items))
                     {
                         lstReceta.Items.Remove(li);
                     }
@@ -1204,7 +1204,7 @@ namespace Cynovik
 
         private void cbCategoria_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            foreach (ListViewItem li in lstGenero.Items)
+            foreach (ListViewItem li in new System.Collections.ArrayList(lstGenero.Items))
             {
                 lstGenero.Items.Remove(li);
             }
@@ -1234,6 +1234,7 @@ namespace Cynovik
             catch
             {
                 txtPrecioVenta.ForeColor = Color.DarkRed;
+                CheckActualizar();
             }
         }
         

@@ -72,6 +72,9 @@ namespace Cynovik.Tests
 			Assert.True(b.Enabled, button + " is disabled");
 			b.PerformClick();
 			Application.DoEvents();
+			Exception failure = modalFailure;
+			modalFailure = null;
+			if (failure != null) throw new Exception("in a modal window", failure);
 		}
 
 		/// <summary>The open form of a type (the register's views are shown by the controller).</summary>
@@ -83,20 +86,24 @@ namespace Cynovik.Tests
 			throw new Xunit.Sdk.XunitException(typeof(T).Name + " is not open");
 		}
 
+		private static Exception modalFailure;
+
 		/// <summary>
-		/// Acts on the next modal window (a dialog or a MessageBox) whose title or type fits, from
-		/// inside its modal loop: the caller then clicks what opens it.
+		/// Acts on the next modal window (a dialog or a MessageBox) that fits, from inside its
+		/// modal loop: the caller then clicks what opens it. A failure closes the window and is
+		/// thrown by the click.
 		/// </summary>
-		public static void OnModal(System.Predicate<Form> fits, System.Action<Form> act)
+		public static void OnModal(Predicate<Form> fits, Action<Form> act)
 		{
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms)
-					if (f.Modal && fits(f))
+					if (fits(f))
 					{
 						timer.Dispose();
-						act(f);
+						try { act(f); }
+						catch (Exception x) { modalFailure = x; f.Close(); }
 						return;
 					}
 			};
