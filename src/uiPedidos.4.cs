@@ -166,6 +166,8 @@ namespace Cynovik
 					lblFebB.ForeColor = System.Drawing.Color.DarkRed;
 				}
 			
+				dPorBenNeto = 0;
+			
 				objPedidos.Clear();
 			
 				dInicio = System.DateTime.Parse("1/3/" + sAno);
@@ -224,6 +226,8 @@ namespace Cynovik
 					lblMarC.ForeColor = System.Drawing.Color.DarkRed;
 					lblMarB.ForeColor = System.Drawing.Color.DarkRed;
 				}
+			
+				dPorBenNeto = 0;
 			
 				objPedidos.Clear();
 			

@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Cynovik.Tests
+{
+	/// <summary>Profitability: legend and pie of a range, paging, a product's months.</summary>
+	public class ProfitTests
+	{
+		public static void Sale(DateTime when, int productId, int quantity, decimal price, decimal cost)
+		{
+			int order = (int)Db.Scalar("INSERT INTO Orders (CustomerID, OrderDate) VALUES (1, @p0) RETURNING OrderID", when);
+			Db.Exec("INSERT INTO OrderDetails (OrderID, ProductID, Quantity, UnitCost, SellerUnitCost) VALUES (@p0, @p1, @p2, @p3, @p4)", order, productId, quantity, price, cost);
+		}
+
+		private static uiPedidos Year()
+		{
+			int year = DateTime.Now.Year;
+			uiPedidos pedidos = new uiPedidos(new DateTime(year, 1, 1), new DateTime(year, 12, 31), "Rentabilidad Anual (" + year + ")");
+			pedidos.Show();
+			return pedidos;
+		}
+
+		[Fact]
+		public void YearShowsProfitPerProductPagesTheLegendAndAProductsMonths()
+		{
+			Db.Reset();
+			Ui.Start();
+			int year = DateTime.Now.Year;
+			int tapa = Db.Product("c22", "Bravas", 4m, 1m, 1);
+			Sale(new DateTime(year, 1, 10), tapa, 2, 4m, 1m);
+			Sale(new DateTime(year, 2, 10), tapa, 1, 4m, 1m);
+			for (int i = 1; i <= 22; i++)
+				Sale(new DateTime(year, 1, 11), Db.Product("c2", "Caña" + i, 1.5m, 0.5m, 0), 1, 1.5m, 0.5m);
+			using (uiPedidos pedidos = Year())
+			{
+				Assert.Equal("Bravas", Ui.Get<Label>(pedidos, "lblItem01").Text);
+				Assert.Equal("9,00 €", Ui.Get<Label>(pedidos, "lblValue01").Text);
+				Assert.Equal("29,03 %", Ui.Get<Label>(pedidos, "lblPercent01").Text);
+				Assert.Equal(23, Ui.Get<System.Drawing.PieChart.PieChartControl>(pedidos, "m_panelDrawing").Values.Length);
+				Assert.Equal("2", Ui.Get<Label>(pedidos, "lblPaginaFinal").Text);
+				Assert.Equal("Ene: 6,00 € de 8,00 €", "Ene: " + Ui.Get<Label>(pedidos, "lblEneB").Text + " de " + Ui.Get<Label>(pedidos, "lblEneV").Text);
+
+				Ui.Click(pedidos, "cmdMas");
+				Assert.Equal("Caña22", Ui.Get<Label>(pedidos, "lblItem01").Text);
+				Assert.False(Ui.Get<Label>(pedidos, "lblItem02").Visible);
+
+				Ui.Click(pedidos, "bColor01");
+				Assert.Equal("1,00 €", Ui.Get<Label>(pedidos, "lblEneB").Text);
+				Assert.Equal("0,00 €", Ui.Get<Label>(pedidos, "lblFebV").Text);
+			}
+		}
+
+		[Fact]
+		public void MonthsShareOfProfitIsNotCarriedFromTheMonthBefore()
+		{
+			Db.Reset();
+			Ui.Start();
+			int year = DateTime.Now.Year;
+			int tapa = Db.Product("c22", "Bravas", 4m, 1m, 1);
+			for (int month = 2; month <= 4; month++)
+			{
+				Sale(new DateTime(year, month, 1), tapa, 1, 4m, month == 2 ? 1m : 4m);
+			}
+			using (uiPedidos pedidos = Year())
+			{
+				Assert.Equal("100,00 %", Ui.Get<Label>(pedidos, "lblFebP").Text);
+				Assert.Equal("0,00 %", Ui.Get<Label>(pedidos, "lblMarP").Text);
+				Assert.Equal("0,00 %", Ui.Get<Label>(pedidos, "lblAbrP").Text);
+			}
+		}
+	}
+}
