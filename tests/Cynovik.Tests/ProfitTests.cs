@@ -7,12 +7,6 @@ namespace Cynovik.Tests
 	/// <summary>Profitability: legend and pie of a range, paging, a product's months.</summary>
 	public class ProfitTests
 	{
-		public static void Sale(DateTime when, int productId, int quantity, decimal price, decimal cost)
-		{
-			int order = (int)Db.Scalar("INSERT INTO Orders (CustomerID, OrderDate) VALUES (1, @p0) RETURNING OrderID", when);
-			Db.Exec("INSERT INTO OrderDetails (OrderID, ProductID, Quantity, UnitCost, SellerUnitCost) VALUES (@p0, @p1, @p2, @p3, @p4)", order, productId, quantity, price, cost);
-		}
-
 		private static uiPedidos Year()
 		{
 			int year = DateTime.Now.Year;
@@ -28,10 +22,10 @@ namespace Cynovik.Tests
 			Ui.Start();
 			int year = DateTime.Now.Year;
 			int tapa = Db.Product("c22", "Bravas", 4m, 1m, 1);
-			Sale(new DateTime(year, 1, 10), tapa, 2, 4m, 1m);
-			Sale(new DateTime(year, 2, 10), tapa, 1, 4m, 1m);
+			Db.Sale(new DateTime(year, 1, 10), tapa, 2, 4m, 1m);
+			Db.Sale(new DateTime(year, 2, 10), tapa, 1, 4m, 1m);
 			for (int i = 1; i <= 22; i++)
-				Sale(new DateTime(year, 1, 11), Db.Product("c2", "Caña" + i, 1.5m, 0.5m, 0), 1, 1.5m, 0.5m);
+				Db.Sale(new DateTime(year, 1, 11), Db.Product("c2", "Caña" + i, 1.5m, 0.5m, 0), 1, 1.5m, 0.5m);
 			using (uiPedidos pedidos = Year())
 			{
 				Assert.Equal("Bravas", Ui.Get<Label>(pedidos, "lblItem01").Text);
@@ -60,7 +54,7 @@ namespace Cynovik.Tests
 			int tapa = Db.Product("c22", "Bravas", 4m, 1m, 1);
 			for (int month = 2; month <= 4; month++)
 			{
-				Sale(new DateTime(year, month, 1), tapa, 1, 4m, month == 2 ? 1m : 4m);
+				Db.Sale(new DateTime(year, month, 1), tapa, 1, 4m, month == 2 ? 1m : 4m);
 			}
 			using (uiPedidos pedidos = Year())
 			{

@@ -40,6 +40,13 @@ namespace Cynovik.Tests
 			Scalar(sql, values);
 		}
 
+		/// <summary>A settled order of one line.</summary>
+		public static void Sale(DateTime when, int productId, int quantity, decimal price, decimal cost)
+		{
+			int order = (int)Db.Scalar("INSERT INTO Orders (CustomerID, OrderDate) VALUES (1, @p0) RETURNING OrderID", when);
+			Db.Exec("INSERT INTO OrderDetails (OrderID, ProductID, Quantity, UnitCost, SellerUnitCost) VALUES (@p0, @p1, @p2, @p3, @p4)", order, productId, quantity, price, cost);
+		}
+
 		/// <summary>A product for sale; returns its id.</summary>
 		public static int Product(string categoryId, string name, decimal price, decimal cost, int cooking)
 		{
