@@ -38,3 +38,5 @@ pgrep -x cupsd >/dev/null || cupsd
 for i in $(seq 1 20); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P "$(find /usr/share/ppd -name 'CUPS-PDF_noopt.ppd' | head -n1)"
 lpadmin -d PDF
+# every ticket in a file of its own (the job id in its name)
+grep -q '^Label 1' /etc/cups/cups-pdf.conf || echo 'Label 1' >> /etc/cups/cups-pdf.conf

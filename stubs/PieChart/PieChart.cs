@@ -70,18 +70,19 @@ namespace System.Drawing.PieChart
 			return total;
 		}
 
-		// The top ellipse of the pie, and the depth of its side, inside the margins.
+		// The top ellipse of the pie, and the depth of its side, inside the margins with room for
+		// the slices pushed out. FitChart stretches it to the whole width; otherwise it keeps 2:1.
 		private RectangleF TopEllipse(out float depth)
 		{
 			float width = Math.Max(ClientSize.Width - leftMargin - rightMargin, 1);
 			float height = Math.Max(ClientSize.Height - topMargin - bottomMargin, 1);
 			float maxDisplacement = 0;
 			for (int i = 0; i < values.Length; i++) maxDisplacement = Math.Max(maxDisplacement, Displacement(i));
-			float scale = fitChart ? 1 / (1 + 2 * maxDisplacement) : 1;
+			float scale = 1 / (1 + 2 * maxDisplacement);
+			float h = height * (1 - sliceRelativeHeight) * scale;
 			float w = width * scale;
-			float h = (height - height * sliceRelativeHeight) * scale;
-			if (fitChart) w = Math.Min(w, 2 * h);
-			depth = h * sliceRelativeHeight / Math.Max(1 - sliceRelativeHeight, 0.01f);
+			if (!fitChart) w = Math.Min(w, 2 * h);
+			depth = height * sliceRelativeHeight * scale;
 			float x = leftMargin + (width - w) / 2;
 			float y = topMargin + (height - h - depth) / 2;
 			return new RectangleF(x, y, w, h);
@@ -151,7 +152,10 @@ namespace System.Drawing.PieChart
 			int slice = SliceAt(e.Location);
 			if (slice == hoverSlice) return;
 			hoverSlice = slice;
-			toolTip.SetToolTip(this, slice >= 0 && slice < toolTips.Length ? toolTips[slice] : null);
+			if (slice >= 0 && slice < toolTips.Length)
+				toolTip.Show(toolTips[slice], this, e.X + 12, e.Y + 12);
+			else
+				toolTip.Hide(this);
 		}
 	}
 }
