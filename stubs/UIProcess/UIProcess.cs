@@ -22,13 +22,11 @@ namespace Microsoft.ApplicationBlocks.UIProcess
 	{
 		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-		public State(Guid taskId, string navigationGraph)
+		public State(string navigationGraph)
 		{
-			TaskId = taskId;
 			NavigationGraph = navigationGraph;
 		}
 
-		public Guid TaskId { get; private set; }
 		public string NavigationGraph { get; private set; }
 		public string CurrentView { get; set; }
 		public string NavigateValue { get; set; }
@@ -122,7 +120,7 @@ namespace Microsoft.ApplicationBlocks.UIProcess
 			State state;
 			if (!states.TryGetValue(taskId, out state))
 			{
-				state = new State(taskId, navigationGraph);
+				state = new State(navigationGraph);
 				states[taskId] = state;
 			}
 			XmlElement graph = Graph(navigationGraph);
