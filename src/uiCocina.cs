@@ -165,9 +165,11 @@ namespace Cynovik
 			PonerPlatos();
 		}
 
-		// Lista los platos de cocina en espera (estado 3): cuenta, producto, unidades por hacer
+		// Lista los platos de cocina en espera (estado 3): cuenta, producto, unidades por hacer;
+		// el plato elegido sigue elegido si aún espera
 		private void PonerPlatos()
 		{
+			int[] iElegido = lstCocina.SelectedItems.Count == 0 ? null : (int[])lstCocina.SelectedItems[0].Tag;
 			lstCocina.Items.Clear();
 			DataTable dt = new OrderBusinessObject().GetShoppingCartItems();
 			foreach (DataRow dr in dt.Select("Cooking = 1 AND ProductStatus = 3"))
@@ -176,6 +178,10 @@ namespace Cynovik
 				ListViewItem lvi = new ListViewItem(new string[] { dr["CartID"].ToString(), dr["ModelName"].ToString(), iPendientes.ToString() });
 				lvi.Tag = new int[] { int.Parse(dr["CartID"].ToString()), int.Parse(dr["ProductID"].ToString()) };
 				lstCocina.Items.Add(lvi);
+				if (iElegido != null && iElegido[0] == ((int[])lvi.Tag)[0] && iElegido[1] == ((int[])lvi.Tag)[1])
+				{
+					lvi.Selected = true;
+				}
 			}
 		}
 

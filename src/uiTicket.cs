@@ -193,7 +193,7 @@ namespace Cynovik
 			this.lblTotalValueFinal.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(30)), ((System.Byte)(30)), ((System.Byte)(30)));
 			this.lblTotalValueFinal.Location = new System.Drawing.Point(744, 66);
 			this.lblTotalValueFinal.Name = "lblTotalValueFinal";
-			this.lblTotalValueFinal.Size = new System.Drawing.Size(187, 35);
+			this.lblTotalValueFinal.Size = new System.Drawing.Size(187, 42);
 			this.lblTotalValueFinal.TabIndex = 37;
 			this.lblTotalValueFinal.Text = "0,00 €";
 			this.lblTotalValueFinal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -346,7 +346,7 @@ namespace Cynovik
 			this.lblCambioValue.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(0)), ((System.Byte)(0)));
 			this.lblCambioValue.Location = new System.Drawing.Point(713, 182);
 			this.lblCambioValue.Name = "lblCambioValue";
-			this.lblCambioValue.Size = new System.Drawing.Size(218, 35);
+			this.lblCambioValue.Size = new System.Drawing.Size(218, 42);
 			this.lblCambioValue.TabIndex = 25;
 			this.lblCambioValue.Text = "0,00 €";
 			this.lblCambioValue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -108,6 +109,8 @@ namespace Cynovik.Tests
 				Assert.Single(platos.Items);
 				Assert.Equal(new[] { "7", "Bravas", "2" }, new[] { platos.Items[0].SubItems[0].Text, platos.Items[0].SubItems[1].Text, platos.Items[0].SubItems[2].Text });
 				platos.Items[0].Selected = true;
+				// the 5-second refresh keeps the dish the cook has chosen
+				typeof(uiCocina).GetMethod("Refreshtimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cocina, new object[] { null, EventArgs.Empty });
 				Ui.Click(cocina, "cmdListo");
 				Assert.Empty(platos.Items);
 			}
