@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Prepares this machine for Cynovik: installs Mono, Xvfb and CUPS with its PDF printer, starts
 # PostgreSQL and CUPS, and creates the databases cynovik (the program's) and cynovik_test (the
-# tests') from db/cynovik.sql. Safe to run again.
+# tests', made anew on every run) from db/cynovik.sql. Safe to run again.
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -27,6 +27,8 @@ pg_lsclusters -h | grep -q online || pg_ctlcluster $cluster start
 psql_as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
 [ "$(psql_as_postgres "-c \"SELECT 1 FROM pg_roles WHERE rolname = 'cynovik'\"")" = 1 ] \
   || psql_as_postgres "-c \"CREATE ROLE cynovik LOGIN PASSWORD 'cynovik'\""
+# the tests' database is made anew, so that it has the schema as it is now
+psql_as_postgres "-c \"DROP DATABASE IF EXISTS cynovik_test\""
 for db in cynovik cynovik_test; do
   [ "$(psql_as_postgres "-c \"SELECT 1 FROM pg_database WHERE datname = '$db'\"")" = 1 ] \
     || psql_as_postgres "-c \"CREATE DATABASE $db OWNER cynovik\""

@@ -22,9 +22,10 @@ CREATE TABLE IF NOT EXISTS Products (
     OnSale integer NOT NULL DEFAULT 1
 );
 
--- Warehouse stock; CategoryID is the id of a Productos node of CategoriasAlmacen.xml.
+-- Warehouse stock; CategoryID is the id of a Productos node of CategoriasAlmacen.xml. Its ids come
+-- from the products' sequence: a recipe names an ingredient, item or product, by its id alone.
 CREATE TABLE IF NOT EXISTS SellerProducts (
-    SellerProductID serial PRIMARY KEY,
+    SellerProductID integer PRIMARY KEY DEFAULT nextval('products_productid_seq'),
     CategoryID varchar(20) NOT NULL,
     ModelName varchar(100) NOT NULL,
     ProductImage varchar(100) NOT NULL DEFAULT '',

@@ -102,9 +102,12 @@ namespace Cynovik.busCynovik
 				productId, categoryId, modelNumber, modelName, productImage, description, unitCost, sellerUnitCost, cooking, onSale);
 		}
 
+		/// <summary>Deletes a product with its recipe and the recipe lines that use it.</summary>
 		public void DeleteProduct(int productId)
 		{
-			CynovikDb.Execute("DELETE FROM Products WHERE ProductID = @p0", productId);
+			CynovikDb.Transaction(new object[] { productId },
+				"DELETE FROM ProductRecipes WHERE ProductID = @p0 OR (MixProductID = @p0 AND ProductFamily = 1)",
+				"DELETE FROM Products WHERE ProductID = @p0");
 		}
 
 		public void UpdateProductCost(int productId, decimal sellerUnitCost, decimal unitCost)
@@ -139,9 +142,12 @@ namespace Cynovik.busCynovik
 				sellerProductId, categoryId, modelName, productImage, description, quantity, quantityMetric, unitCost, alarmQuantity, alarmEndDate.Date);
 		}
 
+		/// <summary>Deletes a warehouse item with the recipe lines that use it.</summary>
 		public void DeleteSellerProduct(int sellerProductId)
 		{
-			CynovikDb.Execute("DELETE FROM SellerProducts WHERE SellerProductID = @p0", sellerProductId);
+			CynovikDb.Transaction(new object[] { sellerProductId },
+				"DELETE FROM ProductRecipes WHERE MixProductID = @p0 AND ProductFamily = 0",
+				"DELETE FROM SellerProducts WHERE SellerProductID = @p0");
 		}
 
 		/// <summary>Items running low: 0 &lt; Quantity &lt;= AlarmQuantity.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Cynovik.busCynovik;
 using Xunit;
 
 namespace Cynovik.Tests
@@ -160,6 +161,8 @@ namespace Cynovik.Tests
 			Ui.Start();
 			int bocadillo = Db.Product("c22", "Bocadillo", 3m, 0m, 1);
 			int tortilla = Db.Product("c22", "Tortilla", 6m, 2m, 1);
+			// Pan would have Tortilla's id if warehouse items were numbered apart from products
+			Db.Exec("INSERT INTO SellerProducts (CategoryID, ModelName, QuantityMetric, AlarmEndDate) VALUES ('a14', 'Sal', 'kilos', '2030-01-01')");
 			Db.Exec("INSERT INTO SellerProducts (CategoryID, ModelName, Quantity, QuantityMetric, UnitCost, AlarmQuantity, AlarmEndDate) VALUES ('a14', 'Pan', 10, 'barras', 1.2, 2, '2030-01-01')");
 			using (uiManRecetas man = new uiManRecetas())
 			{
@@ -167,9 +170,9 @@ namespace Cynovik.Tests
 				Ui.Click(man, "cmd05");
 				InDetail<uiManRecetasDetalle>(man, "cmd01", detalle =>
 				{
-					Assert.Single(Ui.Get<ListView>(detalle, "lstGenero").Items);
+					Assert.Equal(2, Ui.Get<ListView>(detalle, "lstGenero").Items.Count);
 					Select(detalle, "lstProductos", 0);
-					Select(detalle, "lstGenero", 0);
+					Select(detalle, "lstGenero", 1);
 					Ui.Type(detalle, "txtProporcion", "2");
 					Ui.Click(detalle, "cmdSumar");
 					Ui.Get<ComboBox>(detalle, "cbCategoria").SelectedIndex = 1;
@@ -188,6 +191,36 @@ namespace Cynovik.Tests
 					Ui.Type(detalle, "txtPrecioVenta", "3,5");
 					Ui.Click(detalle, "cmdActualizar");
 					Assert.Equal("1,10 3,50", Db.Scalar("SELECT SellerUnitCost || ' ' || UnitCost FROM Products WHERE ProductID = @p0", bocadillo).ToString().Replace('.', ','));
+				});
+			}
+		}
+
+		[Fact]
+		public void DeletingAnIngredientTakesItOutOfRecipesAndPreciosOpensTheRest()
+		{
+			Db.Reset();
+			Ui.Start();
+			int bocadillo = Db.Product("c22", "Bocadillo", 3m, 0m, 1);
+			int tortilla = Db.Product("c22", "Tortilla", 6m, 2m, 1);
+			string item = "INSERT INTO SellerProducts (CategoryID, ModelName, QuantityMetric, AlarmEndDate) VALUES ('a14', @p0, 'kilos', '2030-01-01') RETURNING SellerProductID";
+			int pan = (int)Db.Scalar(item, "Pan");
+			int sal = (int)Db.Scalar(item, "Sal");
+			ProductBusinessObject products = new ProductBusinessObject();
+			products.InsertProductRecipeItem(bocadillo, pan, "1/2", 0);
+			products.InsertProductRecipeItem(bocadillo, sal, "1/10", 0);
+			products.InsertProductRecipeItem(bocadillo, tortilla, "1/4", 1);
+			products.InsertProductRecipeItem(tortilla, pan, "1/8", 0);
+			products.DeleteSellerProduct(sal);
+			products.DeleteProduct(tortilla);
+			Assert.Equal(bocadillo + " " + pan, Db.Scalar("SELECT string_agg(ProductID || ' ' || MixProductID, ', ') FROM ProductRecipes"));
+			using (uiManRecetas man = new uiManRecetas())
+			{
+				man.Show();
+				Ui.Click(man, "cmd05");
+				InDetail<uiManRecetasDetalle>(man, "cmd01", detalle =>
+				{
+					Select(detalle, "lstProductos", 0);
+					Assert.Equal("Pan", Ui.Get<ListView>(detalle, "lstReceta").Items[0].SubItems[2].Text);
 				});
 			}
 		}
