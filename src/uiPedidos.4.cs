@@ -99,6 +99,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -167,6 +168,7 @@ namespace Cynovik
 				}
 			
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -228,6 +230,7 @@ namespace Cynovik
 				}
 			
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -289,6 +292,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -349,6 +353,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -409,6 +414,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -469,6 +475,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -529,6 +536,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -589,6 +597,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -649,6 +658,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -709,6 +719,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
+				iPorBen = 0;
 			
 				objPedidos.Clear();
 

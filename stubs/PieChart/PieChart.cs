@@ -60,7 +60,16 @@ namespace System.Drawing.PieChart
 
 		private float Sweep(int i, decimal total)
 		{
-			return total == 0 ? 0 : (float)(values[i] / total) * 360f;
+			return total == 0 ? 0 : (float)(Math.Max(values[i], 0) / total) * 360f;
+		}
+
+		// Slices are laid out by angle on the circle that the top ellipse squeezes, so that their
+		// areas keep the proportions of the values; FillPie and DrawPie take true angles on the ellipse.
+		private static float EllipseAngle(RectangleF top, float angle)
+		{
+			double rad = angle * Math.PI / 180;
+			double a = Math.Atan2(top.Height * Math.Sin(rad), top.Width * Math.Cos(rad)) * 180 / Math.PI;
+			return (float)(a + 360 * Math.Round((angle - a) / 360));
 		}
 
 		private decimal Total()
@@ -109,13 +118,14 @@ namespace System.Drawing.PieChart
 				{
 					float sweep = Sweep(i, total);
 					PointF d = Offset(top, angle + sweep / 2, Displacement(i));
+					float from = EllipseAngle(top, angle), to = EllipseAngle(top, angle + sweep);
 					Color c = SliceColor(i);
 					if (layer > 0) c = ControlPaint.Dark(c, 0.1f);
 					using (Brush b = new SolidBrush(c))
-						e.Graphics.FillPie(b, top.X + d.X, top.Y + d.Y + layer, top.Width, top.Height, angle, sweep);
+						e.Graphics.FillPie(b, top.X + d.X, top.Y + d.Y + layer, top.Width, top.Height, from, to - from);
 					if (layer == 0 && edgeLineWidth > 0)
 						using (Pen p = new Pen(SliceColor(i).GetBrightness() > 0.5f ? Color.Black : Color.White, edgeLineWidth))
-							e.Graphics.DrawPie(p, top.X + d.X, top.Y + d.Y, top.Width, top.Height, angle, sweep);
+							e.Graphics.DrawPie(p, top.X + d.X, top.Y + d.Y, top.Width, top.Height, from, to - from);
 					angle += sweep;
 				}
 			}
@@ -137,7 +147,7 @@ namespace System.Drawing.PieChart
 				double y = (point.Y - top.Y - d.Y - top.Height / 2) / (top.Height / 2);
 				if (x * x + y * y <= 1)
 				{
-					double a = Math.Atan2(y * top.Height, x * top.Width) * 180 / Math.PI;
+					double a = Math.Atan2(y, x) * 180 / Math.PI;
 					double from = ((a - angle) % 360 + 360) % 360;
 					if (from < sweep) return i;
 				}
@@ -156,6 +166,13 @@ namespace System.Drawing.PieChart
 				toolTip.Show(toolTips[slice], this, e.X + 12, e.Y + 12);
 			else
 				toolTip.Hide(this);
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			hoverSlice = -1;
+			toolTip.Hide(this);
 		}
 	}
 }

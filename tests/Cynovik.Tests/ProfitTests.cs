@@ -46,7 +46,7 @@ namespace Cynovik.Tests
 		}
 
 		[Fact]
-		public void MonthsShareOfProfitIsNotCarriedFromTheMonthBefore()
+		public void MonthsShareAndReturnAreNotCarriedFromTheMonthBefore()
 		{
 			Db.Reset();
 			Ui.Start();
@@ -61,6 +61,8 @@ namespace Cynovik.Tests
 				Assert.Equal("100,00 %", Ui.Get<Label>(pedidos, "lblFebP").Text);
 				Assert.Equal("0,00 %", Ui.Get<Label>(pedidos, "lblMarP").Text);
 				Assert.Equal("0,00 %", Ui.Get<Label>(pedidos, "lblAbrP").Text);
+				Assert.Equal("300,00 %", Ui.Get<Label>(pedidos, "lblFebR").Text);
+				Assert.Equal("0,00 %", Ui.Get<Label>(pedidos, "lblMarR").Text);
 			}
 		}
 	}
