@@ -659,6 +659,7 @@ namespace Cynovik
 				}
 
 				grpCategorias.Controls[cntBtns].Text = sNombre;
+				if (grpCategorias.Controls[cntBtns].BackgroundImage != null) grpCategorias.Controls[cntBtns].BackgroundImage.Dispose();
 				
 				if (sImagenBoton != null )
 				{

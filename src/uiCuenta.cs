@@ -2078,6 +2078,7 @@ namespace Cynovik
                         grpDetalle.Controls[curItems].Controls[4].Text = sDescripcion;
                         grpDetalle.Controls[curItems].Controls[3].Text = sPrecio;
                         System.Windows.Forms.PictureBox oPic = (System.Windows.Forms.PictureBox)grpDetalle.Controls[curItems].Controls[6];
+                        if (oPic.Image != null) oPic.Image.Dispose();
                         oPic.Image = oImag;
                         grpDetalle.Controls[curItems].Visible = true;
                         curItems--;

@@ -603,6 +603,8 @@ namespace Cynovik
             {
                 foreach (DataRow dr in drs)
                 {
+                    // Twelve buttons: the bills after the twelfth are not shown.
+                    if (n == 13) break;
                     if (first)
                     {
                         s = int.Parse(dr["CartID"].ToString());
@@ -655,7 +657,7 @@ namespace Cynovik
                         // q equals the row count only on the last row, so this places the final
                         // bill. Trace for CartIDs 5, 5, 8: row 3 places bill 5 on cmd01, then this
                         // check places bill 8 on cmd02 with iCuentas[2] = 8, leaving m = 9.
-                        if (dt.Rows.Count == q)
+                        if (dt.Rows.Count == q && n < 13)
                         {
                             iCuentas[n] = s;
                             FormatearBoton(sTexto, iCocina, m);
@@ -675,13 +677,20 @@ namespace Cynovik
             for (int j = m; j > -1; j--) { grpCuentas.Controls[j].Visible = false; }
 
             // n reaches 13 once all twelve buttons hold a bill, so the new-bill buttons are
-            // blanked and disabled.
+            // blanked and disabled; once a bill is closed they are offered again.
             if (n == 13) 
             {
                 cmdNueva.Text = ""; cmdNueva.Enabled = false;
                 cmdNuevaCafe.Text = ""; cmdNuevaCafe.Enabled = false;
                 cmdNuevaCerveza.Text = ""; cmdNuevaCerveza.Enabled = false;
                 cmdNuevaVino.Text = ""; cmdNuevaVino.Enabled = false;
+            }
+            else
+            {
+                cmdNueva.Text = "Nueva Cuenta"; cmdNueva.Enabled = true;
+                cmdNuevaCafe.Text = "Nueva Cuenta con Café"; cmdNuevaCafe.Enabled = true;
+                cmdNuevaCerveza.Text = "Nueva Cuenta con Cerveza"; cmdNuevaCerveza.Enabled = true;
+                cmdNuevaVino.Text = "Nueva Cuenta con Vino"; cmdNuevaVino.Enabled = true;
             }
         }
 

@@ -37,8 +37,11 @@ namespace Cynovik.Tests
 			Assert.Equal("Listo", Ui.Get<Button>(cuenta, "cmdCocina02").Text);
 			Assert.False(Ui.Get<Button>(cuenta, "cmdCerrar").Enabled);
 
+			System.Drawing.Image picture = Ui.Get<PictureBox>(cuenta, "picItem01").Image;
 			Ui.Click(cuenta, "cmdSumItem01");
 			Assert.Equal(3, Quantity(beer));
+			// the picture the line showed before is let go
+			Assert.Throws<ArgumentException>(() => picture.Width);
 			Ui.Click(cuenta, "cmdResItem01");
 			Assert.Equal(2, Quantity(beer));
 

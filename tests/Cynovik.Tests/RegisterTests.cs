@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +36,18 @@ namespace Cynovik.Tests
 
 			Ui.Click(Ui.Open<uiCuentas>(), "cmdNuevaVino");
 			Assert.Equal("//Vino", Ui.Get<GroupBox>(Ui.Open<uiProductos>(), "grpProductos").Text);
+
+			// thirteen bills: twelve are shown and no new one is offered until bills are closed
+			for (int cart = 4; cart <= 13; cart++)
+				Bill.Line(cart, beer, 1, 0, 1);
+			cuentas = Ui.Waiter(1);
+			Assert.True(Ui.Get<Button>(cuentas, "cmd12").Visible);
+			Assert.False(Ui.Get<Button>(cuentas, "cmdNuevaVino").Enabled);
+			Db.Exec("DELETE FROM ShoppingCart WHERE CartID > 11");
+			typeof(uiCuentas).GetMethod("RefreshTimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cuentas, new object[] { null, EventArgs.Empty });
+			Assert.False(Ui.Get<Button>(cuentas, "cmd12").Visible);
+			Assert.Equal("Nueva Cuenta con Vino", Ui.Get<Button>(cuentas, "cmdNuevaVino").Text);
+			Ui.Click(cuentas, "cmdNuevaVino");
 			Ui.CloseAll();
 		}
 
