@@ -533,6 +533,7 @@ namespace Cynovik
 				// ShowDialog blocks until the dialog closes, so the caption refresh and re-showing
 				// below only run afterwards.
 				detalle.ShowDialog();
+				detalle.Dispose();
 				grpCategorias.Text = _url;
 				if (_url=="/")
 				{
@@ -580,6 +581,9 @@ namespace Cynovik
 		/// </summary>
 		private void EscribirTextos()
 		{
+			// The pictures of the level shown before are let go before the new ones are loaded
+			foreach (Control cmd in grpCategorias.Controls)
+				if (cmd.BackgroundImage != null) cmd.BackgroundImage.Dispose();
 			if (sNombresCategorias[1]!=null)
 			{
 				cmd01.Text = sNombresCategorias[1];
@@ -851,6 +855,7 @@ namespace Cynovik
 			this.Visible = false;
 			System.Windows.Forms.Form detalle = new Cynovik.uiManAlmacenDetalle(xmlCategoria);
 			detalle.ShowDialog();
+			detalle.Dispose();
 			this.Visible = true;
 		}
 	}

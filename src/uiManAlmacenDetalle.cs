@@ -633,6 +633,8 @@ namespace Cynovik
 			this.BackColor = System.Drawing.Color.Black;
 			this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
 			this.ClientSize = new System.Drawing.Size(1018, 736);
+			// only "Volver" leaves: it also takes the browser back from the category opened
+			this.ControlBox = false;
 			this.Controls.Add(this.cmdNuevo);
 			this.Controls.Add(this.cmdBorrar);
 			this.Controls.Add(this.cmdCancelar);
@@ -963,6 +965,7 @@ namespace Cynovik
 
 			rectf.Offset(3,3);
 			g.DrawString(sText, drawFont,blackBrush, rectf, drawFormat); 
+			g.Dispose(); blackBrush.Dispose(); greyBrush.Dispose(); drawFont.Dispose(); drawFormat.Dispose();
 
 			return bmOut;
 		}
@@ -1083,7 +1086,7 @@ namespace Cynovik
 
 			Bitmap imagen = GenerateFolderPic("Foto");
 
-			picImagenProducto.Image = Image.FromHbitmap(imagen.GetHbitmap());
+			picImagenProducto.Image = imagen;
 
 			txtNombre.Focus();
 

@@ -597,13 +597,14 @@ namespace Cynovik
 			{
 				// Hides this form while the detail window runs. ShowDialog blocks until that
 				// window closes; then the captions are re-applied and the form reappears, with
-				// _url still on the leaf category.
+				// _url as the window's Volver left it: on the level whose tiles are shown.
 				this.Visible = false;
 
 				// Passes null here, whereas cmdVerProductos_Click passes the child nodes of the
 				// current category.
 				uiManProductosDetalle frmManPD = new uiManProductosDetalle(null);
 				frmManPD.ShowDialog();
+				frmManPD.Dispose();
 
 				grpCategorias.Text = _url;
 				
@@ -653,6 +654,9 @@ namespace Cynovik
 		/// </summary>
 		private void EscribirTextos()
 		{
+			// The pictures of the level shown before are let go before the new ones are loaded
+			foreach (Control cmd in grpCategorias.Controls)
+				if (cmd.BackgroundImage != null) cmd.BackgroundImage.Dispose();
 			#region chequear si tengo cmd01
 			if (sNombresCategorias[1] != null)
 			{
@@ -973,6 +977,7 @@ namespace Cynovik
 
 			uiManProductosDetalle frmManPD = new uiManProductosDetalle(lProductos);
 			frmManPD.ShowDialog();
+			frmManPD.Dispose();
 
 			this.Visible = true;
 		}

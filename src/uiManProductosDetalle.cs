@@ -632,6 +632,8 @@ namespace Cynovik
             this.BackColor = System.Drawing.Color.Black;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(1018, 736);
+            // only "Volver" leaves: it also takes the browser back from the category opened
+            this.ControlBox = false;
             this.Controls.Add(this.cmdGenerar);
             this.Controls.Add(this.cmdVolver);
             this.Controls.Add(this.cmdNuevo);
@@ -901,6 +903,7 @@ namespace Cynovik
 
 			rectF1.Offset(3,3); 
 			g.DrawString(sText, BigFont, FontBrush, rectF1, stringFormat);
+			g.Dispose(); FontBrush.Dispose(); RectBrush.Dispose(); BigFont.Dispose(); stringFormat.Dispose();
 			return imgFolder;
 		}
 
@@ -1023,7 +1026,7 @@ namespace Cynovik
 			//Ponemos la imagen en blanco
 			if (picImagenProducto.Image != null) picImagenProducto.Image.Dispose();
 			Bitmap bImgNewPic = GenerateFolderPic("Foto");
-			picImagenProducto.Image = (Image)Image.FromHbitmap(bImgNewPic.GetHbitmap());
+			picImagenProducto.Image = bImgNewPic;
 
 			//Hacemos el focus
 			txtNombreCorto.Focus();

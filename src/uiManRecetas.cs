@@ -547,6 +547,7 @@ namespace Cynovik
 				uiManRecetasDetalle form = new uiManRecetasDetalle(null);
 
 				form.ShowDialog();
+				form.Dispose();
 				// Writes the title and back caption again from the current _url before the form is
 				// shown again.
 				grpCategorias.Text = _url;
@@ -596,6 +597,9 @@ namespace Cynovik
 		/// </summary>
 		private void EscribirTextos()
 		{
+			// The pictures of the level shown before are let go before the new ones are loaded
+			foreach (Control cmd in grpCategorias.Controls)
+				if (cmd.BackgroundImage != null) cmd.BackgroundImage.Dispose();
 
 			if (sNombresCategorias[1] != null)
 			{
@@ -872,6 +876,7 @@ namespace Cynovik
 			this.Visible = false;
 			uiManRecetasDetalle form = new uiManRecetasDetalle(xmlnodes);
 			form.ShowDialog();
+			form.Dispose();
 			this.Visible = true;
 		}
 	}

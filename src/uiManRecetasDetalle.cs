@@ -692,6 +692,8 @@ namespace Cynovik
             this.BackColor = System.Drawing.Color.Black;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(1018, 736);
+            // only "Volver" leaves: it also takes the browser back from the category opened
+            this.ControlBox = false;
             this.Controls.Add(this.cmdVolver);
             this.Controls.Add(this.cmdCancelar);
             this.Controls.Add(this.grpProductos);
@@ -1248,6 +1250,8 @@ namespace Cynovik
             try
             {
                 int Prop = int.Parse(txtProporcion.Text);
+                // the proportion is 1/Prop: 0 or less is refused like a word
+                if (Prop < 1) throw new FormatException();
                 
                 txtProporcion.ForeColor = Color.Orange;
 
@@ -1291,6 +1295,8 @@ namespace Cynovik
             try
             {
                 int Prop = int.Parse(txtProporcionReceta.Text);
+                // the proportion is 1/Prop: 0 or less is refused like a word
+                if (Prop < 1) throw new FormatException();
                 
                 txtProporcionReceta.ForeColor = Color.Orange;
 

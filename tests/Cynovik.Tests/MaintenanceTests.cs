@@ -173,6 +173,8 @@ namespace Cynovik.Tests
 					Assert.Equal(2, Ui.Get<ListView>(detalle, "lstGenero").Items.Count);
 					Select(detalle, "lstProductos", 0);
 					Select(detalle, "lstGenero", 1);
+					Ui.Type(detalle, "txtProporcion", "0");
+					Assert.False(Ui.Get<Button>(detalle, "cmdSumar").Enabled);
 					Ui.Type(detalle, "txtProporcion", "2");
 					Ui.Click(detalle, "cmdSumar");
 					Ui.Get<ComboBox>(detalle, "cbCategoria").SelectedIndex = 1;
@@ -186,6 +188,9 @@ namespace Cynovik.Tests
 					Select(detalle, "lstProductos", 1);
 					Select(detalle, "lstProductos", 0);
 					Assert.Equal("0,50 €", Ui.Get<ListView>(detalle, "lstReceta").Items[1].SubItems[4].Text);
+					Select(detalle, "lstReceta", 1);
+					Ui.Type(detalle, "txtProporcionReceta", "0");
+					Assert.False(Ui.Get<Button>(detalle, "cmdEditar").Enabled);
 					Ui.Type(detalle, "txtPrecioVenta", "tres");
 					Assert.False(Ui.Get<Button>(detalle, "cmdActualizar").Enabled);
 					Ui.Type(detalle, "txtPrecioVenta", "3,5");
