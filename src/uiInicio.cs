@@ -332,6 +332,8 @@ namespace Cynovik
 		[STAThread]
 		static void Main() 
 		{
+			// The dates, amounts and prices the forms write and read are Spanish ("31/12/2026", "0,09")
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
 			Application.Run(new uiInicio());
 		}
 
@@ -359,6 +361,7 @@ namespace Cynovik
 
             Form uiPedidosForm = new uiPedidos(Fecha1, Fecha2, cmdPedidosSemanal.Text);
             uiPedidosForm.ShowDialog();
+            uiPedidosForm.Dispose();
             this.Visible = true;
         }
 
@@ -400,6 +403,7 @@ namespace Cynovik
 
             Form uiPedidosForm = new uiPedidos(DateTime.Parse(_Fecha1String), _fecha2, cmdPedidosMensual.Text);
             uiPedidosForm.ShowDialog();
+            uiPedidosForm.Dispose();
             this.Visible = true;
         }
 
@@ -413,6 +417,7 @@ namespace Cynovik
 
             Form uiPedidosForm = new uiPedidos(DateTime.Parse(_Fecha1String), DateTime.Parse(_Fecha2String), cmdPedidosAnual.Text);
             uiPedidosForm.ShowDialog();
+            uiPedidosForm.Dispose();
             this.Visible = true;
         }
 
@@ -421,6 +426,7 @@ namespace Cynovik
             this.Visible = false;
             Form uiCocinaForm = new uiCocina();
             uiCocinaForm.ShowDialog();
+            uiCocinaForm.Dispose();
             this.Visible = true;
 
         }
@@ -430,6 +436,7 @@ namespace Cynovik
             this.Visible = false;
             Form uiManProd = new uiManProductos();
             uiManProd.ShowDialog();
+            uiManProd.Dispose();
             this.Visible = true;
 
         }
@@ -439,6 +446,7 @@ namespace Cynovik
             this.Visible = false;
             Form uiManAlm = new uiManAlmacen();
             uiManAlm.ShowDialog();
+            uiManAlm.Dispose();
             this.Visible = true;
         }
 
@@ -447,6 +455,7 @@ namespace Cynovik
             this.Visible = false;
             Form uiManRec = new uiManRecetas();
             uiManRec.ShowDialog();
+            uiManRec.Dispose();
             this.Visible = true;
         }
 

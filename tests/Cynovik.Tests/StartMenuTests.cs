@@ -1,7 +1,9 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,6 +62,37 @@ namespace Cynovik.Tests
 		{
 			Assert.Equal("False True", StartMenuWith("key=\"Cocina\" value=\"Activado\"", "key=\"Cocina\" value=\"No\""));
 			Assert.Contains("Registradora, Cocina", StartMenuWith("key=\"Cocina\"", "key=\"Bodega\""));
+		}
+
+		[Fact]
+		public void MainOpensTheMonthsReportOnAMachineOfAnotherCulture()
+		{
+			Db.Reset();
+			uiInicio tests = Ui.Start();
+			string shown = null;
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try
+			{
+				Ui.OnModal(f => f is uiPedidos, f =>
+				{
+					shown = Ui.Get<DateTime>(f, "dtFechaFin").ToString("yyyy-MM-dd") + " " + Ui.Get<System.Drawing.PieChart.PieChartControl>(f, "m_panelDrawing").SliceRelativeHeight;
+					f.Close();
+				});
+				Ui.OnModal(f => f is uiInicio && f != tests, f =>
+				{
+					try { Ui.Click(f, "cmdPedidosMensual"); }
+					catch (Exception x) { shown = x.GetBaseException().Message; }
+					f.Close();
+				});
+				typeof(uiInicio).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+			DateTime today = DateTime.Today;
+			Assert.Equal(new DateTime(today.Year, today.Month, DateTime.DaysInMonth(today.Year, today.Month)).ToString("yyyy-MM-dd") + " " + 0.09f, shown);
 		}
 
 		[Fact]
