@@ -69,7 +69,7 @@ namespace Cynovik
             // Textos de los botones de rentabilidad
             //
             DateTime Fecha1 = DateTime.Now;
-            while (Fecha1.DayOfWeek.ToString() != "Monday")
+            while (Fecha1.DayOfWeek != DayOfWeek.Monday)
             {
                 Fecha1 = Fecha1.AddDays(-1);
             }
@@ -341,8 +341,8 @@ namespace Cynovik
         private void cmdRegistradora_Click(object sender, System.EventArgs e)
         {
             this.Visible = false;
-            Form uiCamById = new uiCamareros();
-            uiCamById.Show();
+            Form uiCamarerosForm = new uiCamareros();
+            uiCamarerosForm.Show();
         }
 
         private void cmdPedidosSemanal_Click(object sender, System.EventArgs e)
@@ -351,7 +351,7 @@ namespace Cynovik
 
             //Coger la última semana
             DateTime Fecha1 = DateTime.Now;
-            while (Fecha1.DayOfWeek.ToString() != "Monday")
+            while (Fecha1.DayOfWeek != DayOfWeek.Monday)
             {
                 Fecha1 = Fecha1.AddDays(-1);
             }

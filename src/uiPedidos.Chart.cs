@@ -64,8 +64,7 @@ namespace Cynovik
 					}
 					sVenta = decimal.Parse(objRow["Incoming"].ToString()).ToString("N") + " €";
 					grpColores.Controls[iIndexControles].BackColor = Colores[iCounter];
-					int iTemp = 22 * PaginaActual - 21 + iCounter;
-					grpColores.Controls[iIndexControles].Text = iTemp.ToString();
+					grpColores.Controls[iIndexControles].Text = (22 * PaginaActual - 21 + iCounter).ToString();
 					grpItems.Controls[iIndexControles].Text = objRow["ModelNumber"].ToString();
 					grpPercent.Controls[iIndexControles].Text = dPorcentaje.ToString("N") + " %";
 					grpValue.Controls[iIndexControles].Text = sVenta;
@@ -131,11 +130,11 @@ namespace Cynovik
 					TooltipArray.Add(objRow["ModelNumber"].ToString() + " - " + dPorcentaje.ToString("N") + " % - " + sVenta);
 					if (int.Parse(objRow["ProductId"].ToString()) == iProducto)
 					{
-						DesfaceArray.Add(float.Parse("0,2"));
+						DesfaceArray.Add(0.2f);
 					}
 					else
 					{
-						DesfaceArray.Add(float.Parse("0,05"));
+						DesfaceArray.Add(0.05f);
 					}
 					iCounter = iCounter + 1;
 					iIndexControles = iIndexControles - 1;
@@ -143,8 +142,8 @@ namespace Cynovik
 			}
 			else
 			{
-				PorcentajeArray.Add(decimal.Parse("100"));
-				DesfaceArray.Add(float.Parse("0,05"));
+				PorcentajeArray.Add(100m);
+				DesfaceArray.Add(0.05f);
 				iIndexControles = iIndexControles - 1;
 			}
 

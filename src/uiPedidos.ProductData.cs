@@ -19,9 +19,9 @@ namespace Cynovik
 		{
 			decimal dPorBenNeto = 0;
 			string sIng;
-			decimal iCos = 0;
-			string sCos;
-			decimal iPorBen = 0;
+			decimal dCos = 0;
+			string sBen;
+			decimal dPorBen = 0;
 
 			DateTime dInicio;
 			DateTime dFin;
@@ -54,26 +54,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblEneR.Text = iPorBen.ToString("N") + " %";
+						lblEneR.Text = dPorBen.ToString("N") + " %";
 						lblEneP.Text = dPorBenNeto.ToString("N") + " %";
 						lblEneV.Text = sIng;
-						lblEneC.Text = iCos.ToString("N") + " €";
-						lblEneB.Text = sCos;
+						lblEneC.Text = dCos.ToString("N") + " €";
+						lblEneB.Text = sBen;
 
 						lblEneR.ForeColor = System.Drawing.Color.Orange;
 						lblEneP.ForeColor = System.Drawing.Color.Orange;
@@ -99,7 +99,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -124,26 +124,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblFebR.Text = iPorBen.ToString("N") + " %";
+						lblFebR.Text = dPorBen.ToString("N") + " %";
 						lblFebP.Text = dPorBenNeto.ToString("N") + " %";
 						lblFebV.Text = sIng;
-						lblFebC.Text = iCos.ToString("N") + " €";
-						lblFebB.Text = sCos;
+						lblFebC.Text = dCos.ToString("N") + " €";
+						lblFebB.Text = sBen;
 
 						lblFebR.ForeColor = System.Drawing.Color.Orange;
 						lblFebP.ForeColor = System.Drawing.Color.Orange;
@@ -168,7 +168,7 @@ namespace Cynovik
 				}
 			
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -186,26 +186,26 @@ namespace Cynovik
 						}
 						
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 /  iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 /  dCos;
 							}
 						}
 					
-						lblMarR.Text = iPorBen.ToString("N") + " %";
+						lblMarR.Text = dPorBen.ToString("N") + " %";
 						lblMarP.Text = dPorBenNeto.ToString("N") + " %";
 						lblMarV.Text = sIng;
-						lblMarC.Text = iCos.ToString("N") + " €";
-						lblMarB.Text = sCos;
+						lblMarC.Text = dCos.ToString("N") + " €";
+						lblMarB.Text = sBen;
 
 						lblMarR.ForeColor = System.Drawing.Color.Orange;
 						lblMarP.ForeColor = System.Drawing.Color.Orange;
@@ -230,7 +230,7 @@ namespace Cynovik
 				}
 			
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -248,26 +248,26 @@ namespace Cynovik
 						}
 						
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblAbrR.Text = iPorBen.ToString("N") + " %";
+						lblAbrR.Text = dPorBen.ToString("N") + " %";
 						lblAbrP.Text = dPorBenNeto.ToString("N") + " %";
 						lblAbrV.Text = sIng;
-						lblAbrC.Text = iCos.ToString("N") + " €";
-						lblAbrB.Text = sCos;
+						lblAbrC.Text = dCos.ToString("N") + " €";
+						lblAbrB.Text = sBen;
 
 						lblAbrR.ForeColor = System.Drawing.Color.Orange;
 						lblAbrP.ForeColor = System.Drawing.Color.Orange;
@@ -292,7 +292,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -309,26 +309,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblMayR.Text = iPorBen.ToString("N") + " %";
+						lblMayR.Text = dPorBen.ToString("N") + " %";
 						lblMayP.Text = dPorBenNeto.ToString("N") + " %";
 						lblMayV.Text = sIng;
-						lblMayC.Text = iCos.ToString("N") + " €";
-						lblMayB.Text = sCos;
+						lblMayC.Text = dCos.ToString("N") + " €";
+						lblMayB.Text = sBen;
 
 						lblMayR.ForeColor = System.Drawing.Color.Orange;
 						lblMayP.ForeColor = System.Drawing.Color.Orange;
@@ -353,7 +353,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -370,26 +370,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblJunR.Text = iPorBen.ToString("N") + " %";
+						lblJunR.Text = dPorBen.ToString("N") + " %";
 						lblJunP.Text = dPorBenNeto.ToString("N") + " %";
 						lblJunV.Text = sIng;
-						lblJunC.Text = iCos.ToString("N") + " €";
-						lblJunB.Text = sCos;
+						lblJunC.Text = dCos.ToString("N") + " €";
+						lblJunB.Text = sBen;
 
 						lblJunR.ForeColor = System.Drawing.Color.Orange;
 						lblJunP.ForeColor = System.Drawing.Color.Orange;
@@ -414,7 +414,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -431,26 +431,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblJulR.Text = iPorBen.ToString("N") + " %";
+						lblJulR.Text = dPorBen.ToString("N") + " %";
 						lblJulP.Text = dPorBenNeto.ToString("N") + " %";
 						lblJulV.Text = sIng;
-						lblJulC.Text = iCos.ToString("N") + " €";
-						lblJulB.Text = sCos;
+						lblJulC.Text = dCos.ToString("N") + " €";
+						lblJulB.Text = sBen;
 
 						lblJulR.ForeColor = System.Drawing.Color.Orange;
 						lblJulP.ForeColor = System.Drawing.Color.Orange;
@@ -475,7 +475,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -492,26 +492,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblAgoR.Text = iPorBen.ToString("N") + " %";
+						lblAgoR.Text = dPorBen.ToString("N") + " %";
 						lblAgoP.Text = dPorBenNeto.ToString("N") + " %";
 						lblAgoV.Text = sIng;
-						lblAgoC.Text = iCos.ToString("N") + " €";
-						lblAgoB.Text = sCos;
+						lblAgoC.Text = dCos.ToString("N") + " €";
+						lblAgoB.Text = sBen;
 
 						lblAgoR.ForeColor = System.Drawing.Color.Orange;
 						lblAgoP.ForeColor = System.Drawing.Color.Orange;
@@ -536,7 +536,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -553,26 +553,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblSepR.Text = iPorBen.ToString("N") + " %";
+						lblSepR.Text = dPorBen.ToString("N") + " %";
 						lblSepP.Text = dPorBenNeto.ToString("N") + " %";
 						lblSepV.Text = sIng;
-						lblSepC.Text = iCos.ToString("N") + " €";
-						lblSepB.Text = sCos;
+						lblSepC.Text = dCos.ToString("N") + " €";
+						lblSepB.Text = sBen;
 
 						lblSepR.ForeColor = System.Drawing.Color.Orange;
 						lblSepP.ForeColor = System.Drawing.Color.Orange;
@@ -597,7 +597,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -614,26 +614,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblOctR.Text = iPorBen.ToString("N") + " %";
+						lblOctR.Text = dPorBen.ToString("N") + " %";
 						lblOctP.Text = dPorBenNeto.ToString("N") + " %";
 						lblOctV.Text = sIng;
-						lblOctC.Text = iCos.ToString("N") + " €";
-						lblOctB.Text = sCos;
+						lblOctC.Text = dCos.ToString("N") + " €";
+						lblOctB.Text = sBen;
 
 						lblOctR.ForeColor = System.Drawing.Color.Orange;
 						lblOctP.ForeColor = System.Drawing.Color.Orange;
@@ -658,7 +658,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 			
@@ -675,26 +675,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblNovR.Text = iPorBen.ToString("N") + " %";
+						lblNovR.Text = dPorBen.ToString("N") + " %";
 						lblNovP.Text = dPorBenNeto.ToString("N") + " %";
 						lblNovV.Text = sIng;
-						lblNovC.Text = iCos.ToString("N") + " €";
-						lblNovB.Text = sCos;
+						lblNovC.Text = dCos.ToString("N") + " €";
+						lblNovB.Text = sBen;
 
 						lblNovR.ForeColor = System.Drawing.Color.Orange;
 						lblNovP.ForeColor = System.Drawing.Color.Orange;
@@ -719,7 +719,7 @@ namespace Cynovik
 				}
 
 				dPorBenNeto = 0;
-				iPorBen = 0;
+				dPorBen = 0;
 			
 				objPedidos.Clear();
 
@@ -736,26 +736,26 @@ namespace Cynovik
 							dPorBenNeto = decimal.Parse(objPedido["Incoming"].ToString()) / decimal.Parse(objPedido["BeneficioNeto"].ToString()) * 100;
 						}
 						sIng = decimal.Parse(objPedido["Sales"].ToString()).ToString("N") + " €";
-						iCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
-						sCos = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
+						dCos = decimal.Parse(objPedido["Sales"].ToString()) - decimal.Parse(objPedido["Incoming"].ToString());
+						sBen = decimal.Parse(objPedido["Incoming"].ToString()).ToString("N") + " €";
 				
 						if (decimal.Parse(objPedido["Incoming"].ToString())!=0)
 						{
-							if(iCos == 0)
+							if(dCos == 0)
 							{
-								iPorBen = 100;
+								dPorBen = 100;
 							}
 							else
 							{
-								iPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / iCos;
+								dPorBen = decimal.Parse(objPedido["Incoming"].ToString()) * 100 / dCos;
 							}
 						}
 					
-						lblDicR.Text = iPorBen.ToString("N") + " %";
+						lblDicR.Text = dPorBen.ToString("N") + " %";
 						lblDicP.Text = dPorBenNeto.ToString("N") + " %";
 						lblDicV.Text = sIng;
-						lblDicC.Text = iCos.ToString("N") + " €";
-						lblDicB.Text = sCos;
+						lblDicC.Text = dCos.ToString("N") + " €";
+						lblDicB.Text = sBen;
 
 						lblDicR.ForeColor = System.Drawing.Color.Orange;
 						lblDicP.ForeColor = System.Drawing.Color.Orange;

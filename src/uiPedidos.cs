@@ -270,15 +270,15 @@ namespace Cynovik
 
 		private void InitializeChart()
 		{
-			m_panelDrawing.LeftMargin = float.Parse("10");
-			m_panelDrawing.RightMargin = float.Parse("10");
-			m_panelDrawing.TopMargin = float.Parse("10");
-			m_panelDrawing.BottomMargin = float.Parse("10");
+			m_panelDrawing.LeftMargin = 10;
+			m_panelDrawing.RightMargin = 10;
+			m_panelDrawing.TopMargin = 10;
+			m_panelDrawing.BottomMargin = 10;
 			m_panelDrawing.FitChart = false;
-			m_panelDrawing.SliceRelativeHeight = float.Parse("0,09");
-			m_panelDrawing.EdgeLineWidth = float.Parse("1");
+			m_panelDrawing.SliceRelativeHeight = 0.09f;
+			m_panelDrawing.EdgeLineWidth = 1;
 			m_panelDrawing.EdgeColorType = EdgeColorType.FullContrast;
-			m_panelDrawing.InitialAngle = float.Parse("-30");
+			m_panelDrawing.InitialAngle = -30;
 		}
 
 		/// <summary>
