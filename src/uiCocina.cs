@@ -18,7 +18,7 @@ namespace Cynovik
 		private System.Windows.Forms.ColumnHeader chUnidades;
 		private System.Windows.Forms.Button cmdListo;
 		private System.Windows.Forms.Button cmdVolver;
-		private System.Windows.Forms.Timer Refreshtimer;
+		private System.Windows.Forms.Timer RefreshTimer;
 
 		public uiCocina()
 		{
@@ -49,7 +49,7 @@ namespace Cynovik
 			this.chUnidades = new System.Windows.Forms.ColumnHeader();
 			this.cmdListo = new System.Windows.Forms.Button();
 			this.cmdVolver = new System.Windows.Forms.Button();
-			this.Refreshtimer = new System.Windows.Forms.Timer(this.components);
+			this.RefreshTimer = new System.Windows.Forms.Timer(this.components);
 			this.grpCocina.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -132,11 +132,11 @@ namespace Cynovik
 			this.cmdVolver.UseVisualStyleBackColor = false;
 			this.cmdVolver.Click += new System.EventHandler(this.cmdVolver_Click);
 			// 
-			// Refreshtimer
+			// RefreshTimer
 			// 
-			this.Refreshtimer.Enabled = true;
-			this.Refreshtimer.Interval = 5000;
-			this.Refreshtimer.Tick += new System.EventHandler(this.Refreshtimer_Tick);
+			this.RefreshTimer.Enabled = true;
+			this.RefreshTimer.Interval = 5000;
+			this.RefreshTimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
 			// 
 			// uiCocina
 			// 
@@ -202,7 +202,7 @@ namespace Cynovik
 			Close();
 		}
 
-		private void Refreshtimer_Tick(object sender, System.EventArgs e)
+		private void RefreshTimer_Tick(object sender, System.EventArgs e)
 		{
 			PonerPlatos();
 		}

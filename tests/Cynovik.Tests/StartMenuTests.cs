@@ -143,7 +143,7 @@ namespace Cynovik.Tests
 				Assert.Equal(new[] { "7", "Bravas", "2" }, new[] { platos.Items[0].SubItems[0].Text, platos.Items[0].SubItems[1].Text, platos.Items[0].SubItems[2].Text });
 				platos.Items[0].Selected = true;
 				// the 5-second refresh keeps the dish the cook has chosen
-				typeof(uiCocina).GetMethod("Refreshtimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cocina, new object[] { null, EventArgs.Empty });
+				typeof(uiCocina).GetMethod("RefreshTimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cocina, new object[] { null, EventArgs.Empty });
 				Ui.Click(cocina, "cmdListo");
 				Assert.Empty(platos.Items);
 			}
