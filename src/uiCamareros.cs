@@ -65,9 +65,9 @@ namespace Cynovik
 		private static string _logon;
 		private System.Windows.Forms.Button cmdVolver;
 		private System.Windows.Forms.ListView lstProductosCaducidad;
-		private System.Windows.Forms.ColumnHeader columnHeader1;
-		private System.Windows.Forms.ColumnHeader columnHeader2;
-		private System.Windows.Forms.ColumnHeader columnHeader3;
+		private System.Windows.Forms.ColumnHeader chNombreCaducidad;
+		private System.Windows.Forms.ColumnHeader chCantidadCaducidad;
+		private System.Windows.Forms.ColumnHeader chAlarmaCaducidad;
 		private System.Windows.Forms.Timer RefreshTimer;
 
 		public static string logon
@@ -88,11 +88,11 @@ namespace Cynovik
 			// Necesario para admitir el Diseñador de Windows Forms
 			//
 			InitializeComponent();
-			IntPtr k=GetSystemMenu(this.Handle, 0);
-			int n= GetMenuItemCount(k)-1;
+			IntPtr hMenu=GetSystemMenu(this.Handle, 0);
+			int n= GetMenuItemCount(hMenu)-1;
 			int m=n-1;
-			RemoveMenu(k, n, MF_BYPOSITION | MF_DISABLED);
-			RemoveMenu(k, m, MF_BYPOSITION | MF_DISABLED);
+			RemoveMenu(hMenu, n, MF_BYPOSITION | MF_DISABLED);
+			RemoveMenu(hMenu, m, MF_BYPOSITION | MF_DISABLED);
 			DrawMenuBar(this.Handle);
 		}
 		/// <summary>
@@ -140,9 +140,9 @@ namespace Cynovik
 			this.cmdContinuar6 = new System.Windows.Forms.Button();
 			this.grpDetalleAlmacen = new System.Windows.Forms.GroupBox();
 			this.lstProductosCaducidad = new System.Windows.Forms.ListView();
-			this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
-			this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
-			this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+			this.chNombreCaducidad = new System.Windows.Forms.ColumnHeader();
+			this.chCantidadCaducidad = new System.Windows.Forms.ColumnHeader();
+			this.chAlarmaCaducidad = new System.Windows.Forms.ColumnHeader();
 			this.lstProductosComprar = new System.Windows.Forms.ListView();
 			this.chNombreProductoCompra = new System.Windows.Forms.ColumnHeader();
 			this.chCantidadCompra = new System.Windows.Forms.ColumnHeader();
@@ -451,9 +451,9 @@ namespace Cynovik
 			this.lstProductosCaducidad.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(30)), ((System.Byte)(30)), ((System.Byte)(30)));
 			this.lstProductosCaducidad.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lstProductosCaducidad.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1,
-            this.columnHeader2,
-            this.columnHeader3});
+            this.chNombreCaducidad,
+            this.chCantidadCaducidad,
+            this.chAlarmaCaducidad});
 			this.lstProductosCaducidad.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lstProductosCaducidad.ForeColor = System.Drawing.Color.Gold;
 			this.lstProductosCaducidad.FullRowSelect = true;
@@ -466,20 +466,20 @@ namespace Cynovik
 			this.lstProductosCaducidad.UseCompatibleStateImageBehavior = false;
 			this.lstProductosCaducidad.View = System.Windows.Forms.View.Details;
 			// 
-			// columnHeader1
+			// chNombreCaducidad
 			// 
-			this.columnHeader1.Text = "Productos en su último mes de vida";
-			this.columnHeader1.Width = 265;
+			this.chNombreCaducidad.Text = "Productos en su último mes de vida";
+			this.chNombreCaducidad.Width = 265;
 			// 
-			// columnHeader2
+			// chCantidadCaducidad
 			// 
-			this.columnHeader2.Text = "Cantidad";
-			this.columnHeader2.Width = 90;
+			this.chCantidadCaducidad.Text = "Cantidad";
+			this.chCantidadCaducidad.Width = 90;
 			// 
-			// columnHeader3
+			// chAlarmaCaducidad
 			// 
-			this.columnHeader3.Text = "Alarma";
-			this.columnHeader3.Width = 90;
+			this.chAlarmaCaducidad.Text = "Alarma";
+			this.chAlarmaCaducidad.Width = 90;
 			// 
 			// lstProductosComprar
 			// 
@@ -627,10 +627,10 @@ namespace Cynovik
 			{
 				this.lstProductosCaducidad.Items.Remove(lvi);
 			}
-			DateTime i=DateTime.Parse("1/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString());
-			DateTime j=i.AddMonths(1);
+			DateTime dInicioMes=DateTime.Parse("1/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString());
+			DateTime dInicioMesSiguiente=dInicioMes.AddMonths(1);
 			sellerProductDS.Clear();
-			productBO.GetEndDateSellerProducts(sellerProductDS,i,@j.AddDays(-1),0,0);
+			productBO.GetEndDateSellerProducts(sellerProductDS,dInicioMes,dInicioMesSiguiente.AddDays(-1),0,0);
 			if (sellerProductDS.SellerProducts.Rows.Count != 0)
 			{
 				foreach(DataRow dr in sellerProductDS.SellerProducts)
@@ -682,7 +682,7 @@ namespace Cynovik
 		private string GetCantidad(DataRow dr)
 		{
 			string cant=dr["Quantity"].ToString();
-			if (cant.IndexOf(char.Parse(",")) > -1) cant=cant.TrimEnd(char.Parse("0"));
+			if (cant.IndexOf(',') > -1) cant=cant.TrimEnd('0');
 			if(cant.EndsWith(",")) cant=cant.Remove(cant.Length-1,1);
 			return (cant + " " + dr["QuantityMetric"].ToString());			
 		}
