@@ -5,7 +5,7 @@
  * FormatearBoton, and records in iCuentas which CartID sits behind each button. The grid is
  * rebuilt on load and on every five-second timer tick, and the bill buttons read iCuentas to open
  * the bill they show. The remaining buttons either start a new bill from GetMaxCartID, optionally
- * seeded with one drink, or open the waiter form.
+ * opened at the Vino, Café or Cerveza category, or open the waiter form.
  */
 using System;
 using System.Drawing;
@@ -123,7 +123,7 @@ namespace Cynovik
             this.cmdNuevaCafe = new System.Windows.Forms.Button();
             this.cmdNuevaCerveza = new System.Windows.Forms.Button();
             this.cmdNuevaVino = new System.Windows.Forms.Button();
-            this.Refreshtimer = new System.Windows.Forms.Timer(this.components);
+            this.RefreshTimer = new System.Windows.Forms.Timer(this.components);
             this.grpCuentas.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -434,11 +434,11 @@ namespace Cynovik
             this.cmdNuevaVino.UseVisualStyleBackColor = false;
             this.cmdNuevaVino.Click += new System.EventHandler(this.cmdNuevaVino_Click);
             // 
-            // Refreshtimer
+            // RefreshTimer
             // 
-            this.Refreshtimer.Enabled = true;
-            this.Refreshtimer.Interval = 5000;
-            this.Refreshtimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
+            this.RefreshTimer.Enabled = true;
+            this.RefreshTimer.Interval = 5000;
+            this.RefreshTimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
             // 
             // uiCuentas
             // 
@@ -489,7 +489,7 @@ namespace Cynovik
         /// Enabled with a 5000 ms interval in InitializeComponent. A Windows Forms timer ticks on
         /// the UI thread, so PonerCuentas can touch the controls directly.
         /// </summary>
-        private System.Windows.Forms.Timer Refreshtimer;
+        private System.Windows.Forms.Timer RefreshTimer;
         
         /// <summary>
         /// Fills the grid once at load instead of waiting for the first tick.
@@ -501,8 +501,9 @@ namespace Cynovik
 		}
 
         /// <summary>
-        /// iCuentas[k] holds the CartID that the last PonerCuentas placed on cmd0k. Slot 0 is never
-        /// read. The same ID goes to AddToNavCart first and then to VerDetalle.
+        /// iCuentas[k] holds the CartID that the last PonerCuentas placed on the k-th bill button
+        /// (cmd01 to cmd12). Slot 0 is never read. The same ID goes to AddToNavCart first and then
+        /// to VerDetalle.
         /// </summary>
         private void cmd01_Click(object sender, System.EventArgs e)
         {
@@ -587,9 +588,8 @@ namespace Cynovik
             // n is the next iCuentas slot and button number (1 to 12). m is the matching
             // grpCuentas.Controls index, counting down from 11 (cmd01), so m always equals 12 - n.
             int n = 1; int m = 11; /* formateo i boton */
-            // q counts the rows consumed, s is the CartID of the bill being built, r is the
-            // current row's CartID and t is its ProductStatus.
-            int p = 0; int q = 0; int r = 0; int s = 0; int t = 0; /* contadores */
+            // iCartIDCuenta is the bill being built and iCartIDFila the current row's bill.
+            int iFilas = 0; int iCartIDFila = 0; int iCartIDCuenta = 0; int iStatus = 0; /* contadores */
             bool first = true;
             string sTexto = "";
 
@@ -607,19 +607,19 @@ namespace Cynovik
                     if (n == 13) break;
                     if (first)
                     {
-                        s = int.Parse(dr["CartID"].ToString());
-                        iCuentas[n] = s;
+                        iCartIDCuenta = int.Parse(dr["CartID"].ToString());
+                        iCuentas[n] = iCartIDCuenta;
                         sTexto = GetPreviewTicketLine(dr);
-                        t = int.Parse(dr["ProductStatus"].ToString());
+                        iStatus = int.Parse(dr["ProductStatus"].ToString());
                         // Merge rule: a status 2 after a 3, or a 3 after a 2, gives 3. Otherwise
                         // status 2 sets 1 and status 3 sets 2, and status 1 leaves the code
                         // unchanged. For example, statuses 3 then 2 go from 2 to 3, which is
                         // Orange.
-                        if (t == 2 && iCocina == 2) { iCocina = 3; }
-                        if (t == 3 && iCocina == 1) { iCocina = 3; }
+                        if (iStatus == 2 && iCocina == 2) { iCocina = 3; }
+                        if (iStatus == 3 && iCocina == 1) { iCocina = 3; }
                         //Solo entra una vez para establecer el color // iCocina = 0 aqui
-                        if (iCocina != 3) { if (t == 2) { iCocina = 1; } if (t == 3) { iCocina = 2; } }
-                        q++;
+                        if (iCocina != 3) { if (iStatus == 2) { iCocina = 1; } if (iStatus == 3) { iCocina = 2; } }
+                        iFilas++;
                         // With a single row the else branch never runs, so the only bill is placed
                         // here.
                         if (dt.Rows.Count == 1) { FormatearBoton(sTexto, iCocina, m); iCocina = 0; m--; n++; }
@@ -627,42 +627,42 @@ namespace Cynovik
                     }
                     else
                     {
-                        r = int.Parse(dr["CartID"].ToString());
+                        iCartIDFila = int.Parse(dr["CartID"].ToString());
                         // A new CartID means the previous bill is finished. It is written to slot
-                        // n and button m before s, n and m move on to the new bill.
-                        if (r != s)
+                        // n and button m before iCartIDCuenta, n and m move on to the new bill.
+                        if (iCartIDFila != iCartIDCuenta)
                         {
-                            iCuentas[n] = s;
+                            iCuentas[n] = iCartIDCuenta;
                             FormatearBoton(sTexto, iCocina, m);
                             iCocina = 0;
-                            s = r;
+                            iCartIDCuenta = iCartIDFila;
                             m--;
                             n++;
                             sTexto = GetPreviewTicketLine(dr);
-                            t = int.Parse(dr["ProductStatus"].ToString());
-                            if (t == 2 && iCocina == 2) { iCocina = 3; }
-                            if (t == 3 && iCocina == 1) { iCocina = 3; }
-                            if (iCocina != 3) { if (t == 2) { iCocina = 1; } if (t == 3) { iCocina = 2; } }
-                            q++;
+                            iStatus = int.Parse(dr["ProductStatus"].ToString());
+                            if (iStatus == 2 && iCocina == 2) { iCocina = 3; }
+                            if (iStatus == 3 && iCocina == 1) { iCocina = 3; }
+                            if (iCocina != 3) { if (iStatus == 2) { iCocina = 1; } if (iStatus == 3) { iCocina = 2; } }
+                            iFilas++;
                         }
                         else
                         {
                             sTexto = sTexto + GetPreviewTicketLine(dr);
-                            t = int.Parse(dr["ProductStatus"].ToString());
-                            if (t == 2 && iCocina == 2) { iCocina = 3; }
-                            if (t == 3 && iCocina == 1) { iCocina = 3; }
-                            if (iCocina != 3) { if (t == 2) { iCocina = 1; } if (t == 3) { iCocina = 2; } }
-                            q++;
+                            iStatus = int.Parse(dr["ProductStatus"].ToString());
+                            if (iStatus == 2 && iCocina == 2) { iCocina = 3; }
+                            if (iStatus == 3 && iCocina == 1) { iCocina = 3; }
+                            if (iCocina != 3) { if (iStatus == 2) { iCocina = 1; } if (iStatus == 3) { iCocina = 2; } }
+                            iFilas++;
                         }
-                        // q equals the row count only on the last row, so this places the final
+                        // iFilas equals the row count only on the last row, so this places the final
                         // bill. Trace for CartIDs 5, 5, 8: row 3 places bill 5 on cmd01, then this
                         // check places bill 8 on cmd02 with iCuentas[2] = 8, leaving m = 9.
-                        if (dt.Rows.Count == q && n < 13)
+                        if (dt.Rows.Count == iFilas && n < 13)
                         {
-                            iCuentas[n] = s;
+                            iCuentas[n] = iCartIDCuenta;
                             FormatearBoton(sTexto, iCocina, m);
                             iCocina = 0;
-                            s = r;
+                            iCartIDCuenta = iCartIDFila;
                             m--;
                             n++;
                         }
@@ -726,7 +726,7 @@ namespace Cynovik
 
         private string GetPreviewTicketLine(DataRow dr)
         {
-            string moddesc; int qty; decimal price; string qtys; int prostat; string outip; string spaces; string outstr;
+            string moddesc; int qty; decimal price; string qtys; int prostat; string sEstado; string sLinea;
 
             // Builds one fixed-width line, and the buttons' Courier New font keeps the columns
             // aligned. Spaces in ModelNumber become dots, and the name is cut to 17 characters.
@@ -741,28 +741,26 @@ namespace Cynovik
             switch (prostat)
             {
                 case 1:
-                    outip = qtys + "x" + price.ToString("N") + "€";
+                    sEstado = qtys + "x" + price.ToString("N") + "€";
                     break;
                 case 2:
-                    outip = "LISTO";
+                    sEstado = "LISTO";
                     break;
                 case 3:
-                    outip = "ESPERANDO";
+                    sEstado = "ESPERANDO";
                     break;
                 default:
-                    outip = qtys + "x" + price.ToString("N") + "€";
+                    sEstado = qtys + "x" + price.ToString("N") + "€";
                     break;
             }
             // The name is dot-padded on the right to 18 and the status part on the left to 12, so
             // a line is at least 30 characters; longer price texts are not cut. For example, "Cafe
-            // solo" with quantity 2 and cost 1.2 gives "Cafe.solo........." followed by
-            // ".....2x1.20€" when the culture uses a dot for decimals.
-            spaces = moddesc.PadRight(18, char.Parse(".")) + outip.PadLeft(12, char.Parse("."));
+            // solo" with quantity 2 and cost 1,20 gives "Cafe.solo........." followed by
+            // ".....2x1,20€".
+            sLinea = moddesc.PadRight(18, '.') + sEstado.PadLeft(12, '.');
             // Ending with CRLF lets PonerCuentas append lines directly, with each item on its own
             // row of the button.
-            outstr = spaces + "\r\n";
-
-            return outstr;
+            return sLinea + "\r\n";
         }
 
 
@@ -781,32 +779,32 @@ namespace Cynovik
             // Uses the GetMaxCartID result as the bill ID, registers it with no item and then
             // calls NuevaCuenta. Of the new-bill handlers, only this one calls ResetNavigation
             // first.
-            int itemID = this.StoreController.GetMaxCartID();
+            int cartID = this.StoreController.GetMaxCartID();
             this.StoreController.ResetNavigation();
-            this.StoreController.AddToNavCart(itemID, null, null);
+            this.StoreController.AddToNavCart(cartID, null, null);
             this.StoreController.NuevaCuenta(); 
         }
 
         private void cmdNuevaVino_Click(object sender, System.EventArgs e)
         {
-            int itemID = this.StoreController.GetMaxCartID();
-            // Same flow without ResetNavigation, passing an item code and a label in place of the
-            // two nulls. The café and beer handlers differ only in that pair.
-            this.StoreController.AddToNavCart(itemID, "c4", "//Vino");
+            int cartID = this.StoreController.GetMaxCartID();
+            // Same flow without ResetNavigation, passing a category id and its navigation URL in
+            // place of the two nulls. The café and beer handlers differ only in that pair.
+            this.StoreController.AddToNavCart(cartID, "c4", "//Vino");
             this.StoreController.NuevaCuenta();
         }
 
         private void cmdNuevaCafe_Click(object sender, System.EventArgs e)
         {
-            int itemID = this.StoreController.GetMaxCartID();
-            this.StoreController.AddToNavCart(itemID, "c44", "//Café");
+            int cartID = this.StoreController.GetMaxCartID();
+            this.StoreController.AddToNavCart(cartID, "c44", "//Café");
             this.StoreController.NuevaCuenta();
         }
 
         private void cmdNuevaCerveza_Click(object sender, System.EventArgs e)
         {
-            int itemID = this.StoreController.GetMaxCartID();
-            this.StoreController.AddToNavCart(itemID, "c1", "//Cerveza");
+            int cartID = this.StoreController.GetMaxCartID();
+            this.StoreController.AddToNavCart(cartID, "c1", "//Cerveza");
             this.StoreController.NuevaCuenta();
         }
 
