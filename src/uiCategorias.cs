@@ -781,32 +781,18 @@ namespace Cynovik
 			{
 
 				//	ir hacia arriba en la navegacion
-				string Xpath1;
-				string sLugar;
+				string sXpathCategoria;
 				string sNavURL = StoreController.GetNavigationURL(); 
 				string sCategoryID = StoreController.GetCategory();
 				int j = sNavURL.LastIndexOf("/");
-				string sChar2 = sNavURL.Substring(j-1,1);
-				
-				#region "las primeras tres instrucciones pasan el último número de sNavURL a esta variable (74/74"
-				for (int i = j-2; i > 0; i--)
-				{
-					sLugar = sNavURL.Substring(i,1);
-					if (sLugar == "/")
-					{
-						break;
-					}
-					sChar2 = sChar2.Insert(0, sLugar);
-				}
-				#endregion
 
 				// Drops the last segment: "//Vinos/Tintos" has its last slash at 7 and becomes
 				// "//Vinos", and "//Vinos" has it at 1 and becomes "/", the root.
 				sNavURL = sNavURL.Substring(0, j);
-				Xpath1 = "//cat[@id='" + sCategoryID + "']";
+				sXpathCategoria = "//cat[@id='" + sCategoryID + "']";
 				
 				//	tengo que actualizar el id de la categoria con el id del padre (subo un nivel en la navegacion)
-				sCategoryID = xmlCategorias.SelectSingleNode(Xpath1).ParentNode.Attributes.GetNamedItem("id").Value;
+				sCategoryID = xmlCategorias.SelectSingleNode(sXpathCategoria).ParentNode.Attributes.GetNamedItem("id").Value;
 				// The parent's id, read from the XML tree, becomes the current category, so a
 				// second Volver climbs one more level.
 				StoreController.AddToNavCart(0,sCategoryID, sNavURL);
@@ -822,7 +808,7 @@ namespace Cynovik
 				}
 
 				//	Tengo que ir al nodo padre "//cat[@id='74']" y tengo que obtener sus hijo. 
-				XmlNodeList oNodeList = xmlCategorias.SelectSingleNode(Xpath1).ParentNode.ChildNodes;       		
+				XmlNodeList oNodeList = xmlCategorias.SelectSingleNode(sXpathCategoria).ParentNode.ChildNodes;       		
 			
 				// The result is not checked, so a Productos child under the parent does not open
 				// the product list from here.
