@@ -1452,18 +1452,17 @@ namespace Cynovik
 		{
 			int iMarco = 1;
 			int iBoton = 13;
-			int iPrecio = 0;
 			string sTitulo = "";
 			string sDescripcion = "";
 			Image imImage = null;
 			string sPrecio = "";
 
 			// Obtimos la categoria en curso
-			string iIDCategoria = StoreController.GetCategory();
+			string sIDCategoria = StoreController.GetCategory();
 			grpProductos.Text = StoreController.GetNavigationURL();
 
 			// Visualizar productos de la categoria en curso
-			DataSet dsProductos = StoreController.GetCatalogProducts(iIDCategoria);
+			DataSet dsProductos = StoreController.GetCatalogProducts(sIDCategoria);
 			if (dsProductos.Tables[0].Rows.Count > 0)
 			{
 				foreach (DataRow dr in dsProductos.Tables[0].Rows)
@@ -1476,7 +1475,6 @@ namespace Cynovik
 					sDescripcion = GetDescripcion(dr);
 					imImage = GetImage(dr);
 					sPrecio = GetPrecioProducto(dr);
-					iPrecio ++;
 
 					// Check product on cart already
 					if (StoreController.IsInCart(StoreController.GetCartID(), iProductos[iMarco]))
@@ -1562,8 +1560,7 @@ namespace Cynovik
 		private string GetPrecioProducto(DataRow dr)
 		{
 			decimal dPrecio = decimal.Parse(dr["UnitCost"].ToString());
-			string sPrecio = dPrecio.ToString("N") + " €"; 
-			return sPrecio;
+			return dPrecio.ToString("N") + " €";
 		}
 		private void CheckCuenta()
 		{
@@ -1587,8 +1584,7 @@ namespace Cynovik
 		#region botones
 		private void cmdSumItem01_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[1], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[1], 1);
 			cmdSumItem01.Text = "+";
 			cmdSumItem01.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1596,8 +1592,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem02_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[2], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[2], 1);
 			cmdSumItem02.Text = "+";
 			cmdSumItem02.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1605,8 +1600,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem03_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[3], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[3], 1);
 			cmdSumItem03.Text = "+";
 			cmdSumItem03.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1614,8 +1608,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem04_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[4], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[4], 1);
 			cmdSumItem04.Text = "+";
 			cmdSumItem04.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1623,8 +1616,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem05_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[5], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[5], 1);
 			cmdSumItem05.Text = "+";
 			cmdSumItem05.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1632,8 +1624,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem06_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[6], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[6], 1);
 			cmdSumItem06.Text = "+";
 			cmdSumItem06.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1641,8 +1632,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem07_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[7], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[7], 1);
 			cmdSumItem07.Text = "+";
 			cmdSumItem07.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1650,8 +1640,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem08_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[8], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[8], 1);
 			cmdSumItem08.Text = "+";
 			cmdSumItem08.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1659,8 +1648,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem09_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[9], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[9], 1);
 			cmdSumItem09.Text = "+";
 			cmdSumItem09.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1668,8 +1656,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem10_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[10], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[10], 1);
 			cmdSumItem10.Text = "+";
 			cmdSumItem10.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1677,8 +1664,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem11_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[11], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[11], 1);
 			cmdSumItem11.Text = "+";
 			cmdSumItem11.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1686,8 +1672,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem12_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[12], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[12], 1);
 			cmdSumItem12.Text = "+";
 			cmdSumItem12.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1695,8 +1680,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem13_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[13], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[13], 1);
 			cmdSumItem13.Text = "+";
 			cmdSumItem13.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1704,8 +1688,7 @@ namespace Cynovik
 		}
 		private void cmdSumItem14_Click(object sender, System.EventArgs e)
 		{
-			int i = StoreController.GetCartID();
-			StoreController.AddToCartOnFly(i, iProductos[14], 1);
+			StoreController.AddToCartOnFly(StoreController.GetCartID(), iProductos[14], 1);
 			cmdSumItem14.Text = "+";
 			cmdSumItem14.Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 			CheckCuenta();
@@ -1714,7 +1697,7 @@ namespace Cynovik
 
 		private void cmdVolver_Click(object sender, System.EventArgs e)
 		{
-			string sURL;
+			string sXpath;
 			string sCategoria;
 			// Obtengo la URL
 			string sNavigateURL = StoreController.GetNavigationURL();
@@ -1722,18 +1705,11 @@ namespace Cynovik
 			sCategoria = StoreController.GetCategory();
 			// Obtengo la URL reducida
 			int iUltimaPosicion = sNavigateURL.LastIndexOf("/");
-			string sUltimo = sNavigateURL.Substring(iUltimaPosicion -1, 1);
-			for (int iPosicion = iUltimaPosicion - 2; iPosicion > 0; iPosicion--)
-			{
-				string sLetra = sNavigateURL.Substring(iPosicion, 1);
-				if (sLetra == "/") break;
-				sUltimo = sUltimo.Insert(0, sLetra);
-			}
 			// Obtengo la nueva URL
 			sNavigateURL = sNavigateURL.Substring(0, iUltimaPosicion);
 			// Obtengo el nodo de donde viene
-			sURL = "//cat[@id='" + sCategoria + "']";
-			sCategoria = xmlCategorias.SelectSingleNode(sURL).ParentNode.ParentNode.Attributes.GetNamedItem("id").Value;
+			sXpath = "//cat[@id='" + sCategoria + "']";
+			sCategoria = xmlCategorias.SelectSingleNode(sXpath).ParentNode.ParentNode.Attributes.GetNamedItem("id").Value;
 			// Añado la URL reducida
 			StoreController.AddToNavCart(0, sCategoria, sNavigateURL);
 			StoreController.Volver();
