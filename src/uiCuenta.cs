@@ -20,7 +20,7 @@ namespace Cynovik
             int n              = GetMenuItemCount( hMenu );
             RemoveMenu( hMenu, n - 1, MF_BYPOSITION | MF_DISABLED ); // Close
             RemoveMenu( hMenu, n - 2, MF_BYPOSITION | MF_DISABLED ); // ---------
-            int x = DrawMenuBar( this.Handle );
+            DrawMenuBar( this.Handle );
         }
 
 		protected override void Dispose( bool disposing )
@@ -157,7 +157,7 @@ namespace Cynovik
         private System.Windows.Forms.Button cmdCocina04;
         private System.Windows.Forms.Button cmdCocina03;
         private System.Windows.Forms.Button cmdCocina02;
-        private System.Windows.Forms.Timer Refreshtimer;
+        private System.Windows.Forms.Timer RefreshTimer;
 
 		#endregion
 
@@ -287,7 +287,7 @@ namespace Cynovik
             this.cmdOK = new System.Windows.Forms.Button();
             this.cmdMas = new System.Windows.Forms.Button();
             this.cmdCerrar = new System.Windows.Forms.Button();
-            this.Refreshtimer = new System.Windows.Forms.Timer(this.components);
+            this.RefreshTimer = new System.Windows.Forms.Timer(this.components);
             this.grpDetalle.SuspendLayout();
             this.grpTotal.SuspendLayout();
             this.grpItem14.SuspendLayout();
@@ -1928,11 +1928,11 @@ namespace Cynovik
             this.cmdCerrar.UseVisualStyleBackColor = false;
             this.cmdCerrar.Click += new System.EventHandler(this.cmdCerrar_Click);
             // 
-            // Refreshtimer
+            // RefreshTimer
             // 
-            this.Refreshtimer.Enabled = true;
-            this.Refreshtimer.Interval = 5000;
-            this.Refreshtimer.Tick += new System.EventHandler(this.Refreshtimer_Tick);
+            this.RefreshTimer.Enabled = true;
+            this.RefreshTimer.Interval = 5000;
+            this.RefreshTimer.Tick += new System.EventHandler(this.Refreshtimer_Tick);
             // 
             // uiCuenta
             // 
@@ -1998,10 +1998,9 @@ namespace Cynovik
             int curItems = 14;
             bool bPendiente = false;
 
-            iTotalTicket = 0;
+            dTotalTicket = 0;
 
             // Get controls
-            int curProduct = 0;
             string sTitulo = "";
             string sDescripcion = "";
             System.Drawing.Image oImag = null;
@@ -2029,8 +2028,6 @@ namespace Cynovik
                         int iCocina = int.Parse(dr["Cooking"].ToString());
 
                         int iQuantityCooked = StoreController.GetQuantityCooked(iProductos[i], int.Parse(dr["CartID"].ToString()));
-
-                        curProduct++;
 
                         // Check if Cooking true
                         if (iCocina == 1)
@@ -2199,7 +2196,7 @@ namespace Cynovik
             int iQuantity = int.Parse(dr["Quantity"].ToString());
             decimal dPrice = decimal.Parse(dr["UnitCost"].ToString());
             decimal dTotalItem = dPrice * iQuantity;
-            iTotalTicket += dTotalItem;
+            dTotalTicket += dTotalItem;
 
             string sTotal = dTotalItem.ToString("N").PadLeft(10) + " €";
             string sQty = iQuantity.ToString();
@@ -2208,8 +2205,7 @@ namespace Cynovik
         }
         private string GetTotal()
         {
-            string sTotal = iTotalTicket.ToString("N").PadLeft(10) + " €";
-            return sTotal;
+            return dTotalTicket.ToString("N").PadLeft(10) + " €";
         }
         private void cmdVolver_Click(object sender, System.EventArgs e)
         {
@@ -2248,16 +2244,16 @@ namespace Cynovik
 
                 for (int i = 14; i > 0; i--)
                 {
-                    System.Windows.Forms.Button cmdTemp1 = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[0];
-                    System.Windows.Forms.Button cmdTemp2 = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[1];
-                    System.Windows.Forms.Button cmdTemp3 = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[2];
+                    System.Windows.Forms.Button cmdOkLinea = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[0];
+                    System.Windows.Forms.Button cmdMenosLinea = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[1];
+                    System.Windows.Forms.Button cmdMasLinea = (System.Windows.Forms.Button)grpDetalle.Controls[i].Controls[2];
                     
-                    cmdTemp1.Text = "";
-                    cmdTemp1.Visible = false;
-                    cmdTemp2.Text = "";
-                    cmdTemp2.Enabled = false;
-                    cmdTemp3.Text = "";
-                    cmdTemp3.Enabled = false;
+                    cmdOkLinea.Text = "";
+                    cmdOkLinea.Visible = false;
+                    cmdMenosLinea.Text = "";
+                    cmdMenosLinea.Enabled = false;
+                    cmdMasLinea.Text = "";
+                    cmdMasLinea.Enabled = false;
                 }
 
                 System.Windows.Forms.Button cmdOk = (System.Windows.Forms.Button)grpDetalle.Controls[iControl].Controls[0];
@@ -2895,6 +2891,6 @@ namespace Cynovik
 
         private bool bChange = false;
         private bool bCocina = false;
-        private decimal iTotalTicket = 0;
+        private decimal dTotalTicket = 0;
     }
 }
