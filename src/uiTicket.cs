@@ -65,7 +65,7 @@ namespace Cynovik
     private int iComa;
     private bool bComa=false;
     private bool bDescuento = false;
-    private decimal iTotalTicket;
+    private decimal dTotalTicket;
 
     public uiTicket()
     {
@@ -83,7 +83,7 @@ namespace Cynovik
       RemoveMenu( hSysMenu, cnt-1, MF_BYPOSITION | MF_DISABLED );
       RemoveMenu( hSysMenu, cnt-2, MF_BYPOSITION | MF_DISABLED );
 
-      int iReturnCode = DrawMenuBar( this.Handle );
+      DrawMenuBar( this.Handle );
 
     }
 
@@ -703,14 +703,14 @@ namespace Cynovik
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Name = "uiTicket";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Load += new System.EventHandler(this.uiProductos_Load);
+			this.Load += new System.EventHandler(this.uiTicket_Load);
 			this.grpTicket.ResumeLayout(false);
 			this.ResumeLayout(false);
 
     }
 		#endregion
 
-    private void uiProductos_Load(object sender, System.EventArgs e)
+    private void uiTicket_Load(object sender, System.EventArgs e)
     {
       this.lblDescuentoValue.Text = "";
       this.cmdImprimir.Text = "";
@@ -758,7 +758,7 @@ namespace Cynovik
       }
       else
       {
-        return sTitulo.PadRight(24, char.Parse("."));
+        return sTitulo.PadRight(24, '.');
       }
     }
 
@@ -767,26 +767,26 @@ namespace Cynovik
         int  iCantidad = int.Parse(dr["Quantity"].ToString());
         decimal dPrecio = decimal.Parse(dr["UnitCost"].ToString());
         decimal dPrecioTotal = dPrecio * iCantidad;
-        iTotalTicket = iTotalTicket + dPrecioTotal;
+        dTotalTicket = dTotalTicket + dPrecioTotal;
 
-        string sPrecioTotal = dPrecioTotal.ToString("N").PadLeft(6, char.Parse(" ")) + " €";
+        string sPrecioTotal = dPrecioTotal.ToString("N").PadLeft(6, ' ') + " €";
 
         string sCantidad = iCantidad.ToString();
         string sPrecioUnitario = dPrecio.ToString("N");
 
         string sPrecioCompleto = sCantidad + " x " + sPrecioUnitario + " = " + sPrecioTotal;
 
-        return sPrecioCompleto.PadLeft(21, char.Parse("."));
+        return sPrecioCompleto.PadLeft(21, '.');
     }
 
     private string GetTotal()
     {
-      return iTotalTicket.ToString("N") + " €";
+      return dTotalTicket.ToString("N") + " €";
     }
 
     private string GetTotal(string sChar)
     {
-      return "Total" + this.iTotalTicket.ToString("N").PadLeft(38, char.Parse(".")) + " €";
+      return "Total" + this.dTotalTicket.ToString("N").PadLeft(38, '.') + " €";
     }
 
     #region Controller
@@ -806,8 +806,8 @@ namespace Cynovik
     private void cmdOK_Click(object sender, System.EventArgs e)
     {
       StoreController.OK();
-      Form frmTicket = new uiCamareros();
-      frmTicket.Show();
+      Form frmCamarero = new uiCamareros();
+      frmCamarero.Show();
     }
 
     private void cmdVolver_Click(object sender, System.EventArgs e)
@@ -884,7 +884,7 @@ namespace Cynovik
             {
               if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
               {
-                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "1";
+                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "1";
               }
               else
               {
@@ -924,7 +924,7 @@ namespace Cynovik
             {
               if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
               {
-                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "2";
+                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "2";
               }
               else
               {
@@ -964,7 +964,7 @@ namespace Cynovik
             {
               if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
               {
-                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "3";
+                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "3";
               }
               else
               {
@@ -1004,7 +1004,7 @@ namespace Cynovik
             {
               if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
               {
-                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "4";
+                this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "4";
               }
               else
               {
@@ -1046,7 +1046,7 @@ namespace Cynovik
           {
             if (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00")
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "5";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "5";
             }
             else
             {
@@ -1083,7 +1083,7 @@ namespace Cynovik
           {
             if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "6";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "6";
             }
             else
             {
@@ -1120,7 +1120,7 @@ namespace Cynovik
           {
             if ( (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00"))
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "7";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "7";
             }
             else
             {
@@ -1157,7 +1157,7 @@ namespace Cynovik
           {
             if (lblPagarValue.Text.Substring( this.lblPagarValue.Text.Length -4,2) == "00")
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart(char.Parse("0")) + "8";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0,this.lblPagarValue.Text.Length-5).TrimStart('0') + "8";
             }
             else
             {
@@ -1194,7 +1194,7 @@ namespace Cynovik
           {
             if (lblPagarValue.Text.Substring(lblPagarValue.Text.Length - 4, 2) == "00")
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart(char.Parse("0")) + "9";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart('0') + "9";
             }
             else
             {
@@ -1227,7 +1227,7 @@ namespace Cynovik
           {
             if (lblPagarValue.Text.Substring(lblPagarValue.Text.Length - 4, 2) == "00")
             {
-              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart(char.Parse("0")) + "0";
+              this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart('0') + "0";
             }
             else
             {
@@ -1245,7 +1245,7 @@ namespace Cynovik
         this.cmdImprimir.Enabled = false;
         this.iComa = 2;
         bComa = true;
-        this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart(char.Parse("0")) + ",";
+        this.lblPagarValue.Text = this.lblPagarValue.Text.Substring(0, this.lblPagarValue.Text.Length - 5).TrimStart('0') + ",";
       }
     }
 
@@ -1366,7 +1366,7 @@ namespace Cynovik
       {
         this.lblDescuentoValue.Text = "";
       }
-      this.lblTotalValueFinal.Text = dTotalValueFinal.ToString("N").PadLeft(10, char.Parse(" ")) + " €";
+      this.lblTotalValueFinal.Text = dTotalValueFinal.ToString("N").PadLeft(10, ' ') + " €";
       dTotalValueFinal = decimal.Parse(this.lblTotalValueFinal.Text.Substring(0, this.lblTotalValueFinal.Text.Length - 2));
 
       //Coge los datos
