@@ -820,24 +820,8 @@ namespace Cynovik
 				// For "//Vinos/Tintos" the last slash is at index 7, so the path becomes
 				// "//Vinos". For "//Vinos" the last slash is at index 1, and the path becomes "/",
 				// which is the top-level caption again.
-				int nPosRead = _url.LastIndexOf("/");
-				string sPalabra = "";
-				sPalabra = _url.Substring(nPosRead-1, 1);
-				// Scans backwards from just before the last slash and prepends each character to
-				// sPalabra until the previous slash.
-				for (int j = nPosRead - 2; j > 0; j--)
-				{
-					string sCaracter = _url.Substring(j, 1);
-					if (sCaracter == "/")
-					{
-						break;
-					}
-					else
-					{
-						sPalabra = sPalabra.Insert(0, sCaracter);
-					}
-				}
-				_url = _url.Substring(0, nPosRead);
+				int iPosicionBarra = _url.LastIndexOf("/");
+				_url = _url.Substring(0, iPosicionBarra);
 				// Moving up uses the XML tree rather than the path text: the parent element's id
 				// becomes the current category. This requires _categoria to name an existing cat
 				// whose parent has an id attribute.

@@ -602,9 +602,9 @@ namespace Cynovik
 
 				// Passes null here, whereas cmdVerProductos_Click passes the child nodes of the
 				// current category.
-				uiManProductosDetalle frmManPD = new uiManProductosDetalle(null);
-				frmManPD.ShowDialog();
-				frmManPD.Dispose();
+				uiManProductosDetalle frmDetalle = new uiManProductosDetalle(null);
+				frmDetalle.ShowDialog();
+				frmDetalle.Dispose();
 
 				grpCategorias.Text = _url;
 				
@@ -930,29 +930,13 @@ namespace Cynovik
 			}
 			else
 			{
-				// Búscar la última carpeta de la URL actual...
-				int _posicionBarra = _url.LastIndexOf("/");
-				// Collects, right to left, the characters between the last slash and the slash
-				// before it. For "//Vinos/Tintos" the last slash is at index 7, so reading starts
-				// at index 6 and the loop stops at the slash at index 1, which builds "Vinos".
-				string _miCarpeta = _url.Substring(_posicionBarra - 1, 1);
+				// Busco la última barra de la URL actual
+				int iPosicionBarra = _url.LastIndexOf("/");
 
-				for (int i = _posicionBarra-2; i > 0; i--)
-				{
-					string siguiente = _url.Substring(i, 1);
+				// Tengo hasta iPosicionBarra de URL (sin contar la barra)
+				_url = _url.Substring(0,iPosicionBarra);
 
-					if (siguiente == "/")
-					{
-						break;
-					}
-					_miCarpeta = _miCarpeta.Insert(0,siguiente);
-				}
-
-				// Tengo hasta _posicionBarra de URL (sin contar la barra)
-				_url = _url.Substring(0,_posicionBarra);
-
-				// Buscando por lo que estaba antes de _miCarpeta, he obtenido con lo
-				// siguiente la categoria padre
+				// La categoria padre
 				_categoria = xmlCategorias.SelectSingleNode("//cat[@id='" + _categoria + "']").ParentNode.Attributes.GetNamedItem("id").Value;
 
 				// Construyo el XPATH ahora que tengo la categoría de nuevo a la cabeza
@@ -975,9 +959,9 @@ namespace Cynovik
 
 			this.Visible = false;
 
-			uiManProductosDetalle frmManPD = new uiManProductosDetalle(lProductos);
-			frmManPD.ShowDialog();
-			frmManPD.Dispose();
+			uiManProductosDetalle frmDetalle = new uiManProductosDetalle(lProductos);
+			frmDetalle.ShowDialog();
+			frmDetalle.Dispose();
 
 			this.Visible = true;
 		}

@@ -836,21 +836,8 @@ namespace Cynovik
 			}
 			else
 			{
-				int i = 0;
-				i = _url.LastIndexOf(@"/");
-				string aux = _url.Substring(i - 1, 1);
-				for (int j = i - 2; j > 0; j--)
-				{
-					string auxstr = _url.Substring(j, 1);
-					if (auxstr == @"/")
-					{
-						break;
-					}
-
-
-					aux = aux.Insert(0, auxstr);
-				}
-				_url = _url.Substring(0, i);
+				int iPosicionBarra = _url.LastIndexOf(@"/");
+				_url = _url.Substring(0, iPosicionBarra);
 
 				// Moves up by taking the id attribute of the current category element's parent, so
 				// every non-top category element needs a parent that carries an id.
