@@ -115,8 +115,8 @@ namespace Cynovik
 
 					foreach(XmlNode xnSubcategorias in nlSubCategorias)
 					{
-						string sCategorieId = xnSubcategorias.Attributes.GetNamedItem("id").Value;
-						PonerProductos(sCategorieId);
+						string sCategoriaId = xnSubcategorias.Attributes.GetNamedItem("id").Value;
+						PonerProductos(sCategoriaId);
 					}
 				}
 			}
@@ -663,17 +663,17 @@ namespace Cynovik
 			cbCategoria.Items.Clear();
 			arrCategoriasID.Clear();
 			arrCategoriasName.Clear();
-			XmlNodeList xnlTest = xmlCategorias.SelectNodes(xPath);
-			foreach(XmlNode xnTest in xnlTest)
+			XmlNodeList xnlProductos = xmlCategorias.SelectNodes(xPath);
+			foreach(XmlNode xnProductos in xnlProductos)
 			{
 				sCategoryFather = String.Empty;
-				arrCategoriasID.Add(xnTest.Attributes.GetNamedItem("id").Value);
-				if (xnTest.ParentNode.ParentNode.Attributes.GetNamedItem("name").Value != "Categorias")
+				arrCategoriasID.Add(xnProductos.Attributes.GetNamedItem("id").Value);
+				if (xnProductos.ParentNode.ParentNode.Attributes.GetNamedItem("name").Value != "Categorias")
 				{
-					sCategoryFather = xnTest.ParentNode.ParentNode.Attributes.GetNamedItem("name").Value + "/" ;
+					sCategoryFather = xnProductos.ParentNode.ParentNode.Attributes.GetNamedItem("name").Value + "/" ;
 				}
-				cbCategoria.Items.Add(sCategoryFather + xnTest.ParentNode.Attributes.GetNamedItem("name").Value);
-				arrCategoriasName.Add(sCategoryFather + xnTest.ParentNode.Attributes.GetNamedItem("name").Value);
+				cbCategoria.Items.Add(sCategoryFather + xnProductos.ParentNode.Attributes.GetNamedItem("name").Value);
+				arrCategoriasName.Add(sCategoryFather + xnProductos.ParentNode.Attributes.GetNamedItem("name").Value);
 			}
 			cbCategoria.Sorted = true;
 		}
@@ -751,15 +751,13 @@ namespace Cynovik
 		private string GetPrecioVentaTxt(DataRow dr)
 		{
 			decimal dcVenta = decimal.Parse(dr["UnitCost"].ToString());
-			string sPrecioVenta = dcVenta.ToString("N") + " €";
-			return sPrecioVenta;
+			return dcVenta.ToString("N") + " €";
 		}
 
 		private string GetPrecioProductoTxt(DataRow dr)
 		{
 			decimal dcProducto = decimal.Parse(dr["SellerUnitCost"].ToString());
-			string sPrecioProuducto = dcProducto.ToString("N") + " €";
-			return sPrecioProuducto;
+			return dcProducto.ToString("N") + " €";
 		}
 
 		private string GetNombreLargo(DataRow dr)
@@ -808,16 +806,16 @@ namespace Cynovik
 
 					//Generamos un GUID
 					Guid g = Guid.NewGuid();
-					string folderRandom = g.ToString();
+					string sGuid = g.ToString();
 
-					sImageName = folderRandom + "." + sExtension;
+					sImageName = sGuid + "." + sExtension;
 					string imagePath = Application.StartupPath + "/" + sImageName;
 					FileInfo fiNewImagen = new FileInfo(imagePath);
 					if(!fiNewImagen.Exists)
 					{
 						//Copiamos la imagen elegida a la aplicacion
-						FileInfo fileInfo2 = new FileInfo(sImagen);
-						fileInfo2.CopyTo(imagePath);
+						FileInfo fiOrigen = new FileInfo(sImagen);
+						fiOrigen.CopyTo(imagePath);
 					}
 
 					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
@@ -838,15 +836,15 @@ namespace Cynovik
 
 			//Generamos un GUID
 			Guid g = Guid.NewGuid();
-			string folderRandom = g.ToString();
+			string sGuid = g.ToString();
 
 			//GeneramosLaImagen
-			Bitmap Folder = GenerateFolderPic(txtNombreCorto.Text);
+			Bitmap bmpImagen = GenerateFolderPic(txtNombreCorto.Text);
 			//Grabamos la imagen generada
-			Folder.Save(Application.StartupPath + "/" + folderRandom + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+			bmpImagen.Save(Application.StartupPath + "/" + sGuid + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
 			//Eliminamos la imagen de memoria
-			Folder.Dispose();
-			sImageName = folderRandom + ".jpg";
+			bmpImagen.Dispose();
+			sImageName = sGuid + ".jpg";
 
 			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 			bImagen = true;
@@ -892,10 +890,9 @@ namespace Cynovik
 			g.FillRectangle(RectBrush, rectF1);
 
 			string sFontFamily= "Verdana"; 
-			int intFontSize = cintFontSize; 
 			FontStyle FontBold = FontStyle.Bold;
 
-			Font BigFont = new Font(sFontFamily,intFontSize,FontBold,GraphicsUnit.Pixel); 
+			Font BigFont = new Font(sFontFamily,cintFontSize,FontBold,GraphicsUnit.Pixel); 
 			
 			StringFormat stringFormat = new StringFormat(); 
 			stringFormat.Alignment = StringAlignment.Center;
@@ -920,10 +917,10 @@ namespace Cynovik
 				DialogResult result = MessageBox.Show (message, title, MessageBoxButtons.YesNo);
 				if (result == DialogResult.Yes)
 				{
-					int iIndex = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
+					int iProductID = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
 					//Borramos el producto
 					ProductBusinessObject pbo = new ProductBusinessObject();
-					pbo.DeleteProduct(iIndex);
+					pbo.DeleteProduct(iProductID);
 					//Elimanos los productos, ya que no tenemos otra manera de refrescar el ListView
 					foreach(ListViewItem lviProductItem in new System.Collections.ArrayList(lstProductos.Items))
 					{
@@ -1025,8 +1022,8 @@ namespace Cynovik
 
 			//Ponemos la imagen en blanco
 			if (picImagenProducto.Image != null) picImagenProducto.Image.Dispose();
-			Bitmap bImgNewPic = GenerateFolderPic("Foto");
-			picImagenProducto.Image = bImgNewPic;
+			Bitmap imagen = GenerateFolderPic("Foto");
+			picImagenProducto.Image = imagen;
 
 			//Hacemos el focus
 			txtNombreCorto.Focus();
@@ -1055,10 +1052,10 @@ namespace Cynovik
 		{
 			Cursor = Cursors.WaitCursor;
 			int i = 0;
-			int ivCocinaVal = 0;
-			int ivVentaVal = 0;
-			if (chkProductoCocina.Checked) ivCocinaVal=1;
-			if (chkProductoVenta.Checked) ivVentaVal=1;
+			int iCocina = 0;
+			int iVenta = 0;
+			if (chkProductoCocina.Checked) iCocina=1;
+			if (chkProductoVenta.Checked) iVenta=1;
 
 			//Localizamos la Categoria Elegida
 			for (i=0;i<arrCategoriasName.Count;i ++)
@@ -1099,13 +1096,13 @@ namespace Cynovik
 					txtDescripcion.Text, 
 					decimal.Parse(txtPrecioVenta.Text.Remove(txtPrecioVenta.Text.Length-2,2)), 
 					decimal.Parse(txtPrecioProducto.Text.Remove(txtPrecioProducto.Text.Length-2,2)),
-					ivCocinaVal, 
-					ivVentaVal);
+					iCocina, 
+					iVenta);
 			}
 			else
 			{	//Actualizamos el producto
-				int iIndex = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
-				pbo.UpdateProduct(iIndex,
+				int iProductID = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
+				pbo.UpdateProduct(iProductID,
 					arrCategoriasID[i].ToString(), 
 					txtNombreCorto.Text, 
 					txtNombreLargo.Text, 
@@ -1113,8 +1110,8 @@ namespace Cynovik
 					txtDescripcion.Text, 
 					decimal.Parse(txtPrecioVenta.Text.Remove(txtPrecioVenta.Text.Length-2,2)), 
 					decimal.Parse(txtPrecioProducto.Text.Remove(txtPrecioProducto.Text.Length-2,2)),
-					ivCocinaVal, 
-					ivVentaVal);
+					iCocina, 
+					iVenta);
 			}
 
 			//Elimanos los productos, ya que no tenemos otra manera de refrescar el ListView
@@ -1234,13 +1231,6 @@ namespace Cynovik
 				{
 					string sLink = uiManProductos.url;
 					int iLink = sLink.LastIndexOf("/");
-					string sIndex = sLink.Substring(iLink-1,1);
-					for(int j=iLink-2;j>0;j--)
-					{
-						string sIt = sLink.Substring(j,1);
-						if (sIt == "/") break;
-						sIndex = sIndex.Insert(0,sIt);
-					}
 					uiManProductos.url = sLink.Substring(0,iLink);
 					uiManProductos.categoria = xmlCategorias.SelectSingleNode("//cat[@id='" + uiManProductos.categoria + "']").ParentNode.ParentNode.Attributes.GetNamedItem("id").Value;
 					uiManProductos.xpath = "//cat[@id='" + uiManProductos.categoria + "']";
@@ -1255,22 +1245,22 @@ namespace Cynovik
 			{
 				bLoading = true;
 				//Obtenemos la posicion del elemento selecionado
-				int iIndex = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
+				int iProductID = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
 				ProductDS ds = new ProductDS();
 				ProductBusinessObject pbo = new ProductBusinessObject();
-				pbo.GetProductById(ds,iIndex);
+				pbo.GetProductById(ds,iProductID);
 				if (ds.Products.Rows.Count == 1)
 				{
 					ProductData = readProductData(ds.Products.Rows[0]);
 					if (ProductData != null)
 					{
 						//Mostramos los datos para poder editarlos
-						txtDescripcion.Text = ProductData[9].ToString();
-						txtNombreCorto.Text = ProductData[4].ToString();
-						txtNombreLargo.Text = ProductData[8].ToString();
-						txtPrecioProducto.Text = ProductData[5].ToString();
-						txtPrecioVenta.Text = ProductData[6].ToString() ;
-						if (ProductData[1].ToString() == "Si") 
+						txtDescripcion.Text = ProductData[9];
+						txtNombreCorto.Text = ProductData[4];
+						txtNombreLargo.Text = ProductData[8];
+						txtPrecioProducto.Text = ProductData[5];
+						txtPrecioVenta.Text = ProductData[6] ;
+						if (ProductData[1] == "Si") 
 						{
 							ProductData[1] = "true";
 							chkProductoVenta.Checked = true;
@@ -1280,7 +1270,7 @@ namespace Cynovik
 							ProductData[1] = "false";
 							chkProductoVenta.Checked = false;
 						}
-						if (ProductData[2].ToString() == "Si") 
+						if (ProductData[2] == "Si") 
 						{
 							ProductData[2] = "true";
 							chkProductoCocina.Checked = true;
@@ -1292,7 +1282,7 @@ namespace Cynovik
 						}
 						
 						PonerCategorias("//cat[@name='Productos']");
-						cbCategoria.SelectedIndex = cbCategoria.FindStringExact(ProductData[7].ToString());
+						cbCategoria.SelectedIndex = cbCategoria.FindStringExact(ProductData[7]);
 						
 						if (picImagenProducto.Image != null) picImagenProducto.Image.Dispose();
 
@@ -1410,14 +1400,14 @@ namespace Cynovik
 				cmdGuardar.Enabled = false;
 			}
 			else if ( (bImagen) || 
-				      (txtDescripcion.Text != ProductData[9].ToString()) ||
-					  (txtNombreCorto.Text != ProductData[4].ToString()) ||
-					  (txtNombreLargo.Text != ProductData[8].ToString()) ||
-					  (txtPrecioProducto.Text != ProductData[5].ToString() ) ||
-					  (txtPrecioVenta.Text != ProductData[6].ToString() ) ||
-					  (cbCategoria.Text != ProductData[7].ToString() ) ||
-					  (chkProductoVenta.Checked != bool.Parse(ProductData[1].ToString() ) ) ||
-					  (chkProductoCocina.Checked != bool.Parse(ProductData[2].ToString() ) ) )
+				      (txtDescripcion.Text != ProductData[9]) ||
+					  (txtNombreCorto.Text != ProductData[4]) ||
+					  (txtNombreLargo.Text != ProductData[8]) ||
+					  (txtPrecioProducto.Text != ProductData[5] ) ||
+					  (txtPrecioVenta.Text != ProductData[6] ) ||
+					  (cbCategoria.Text != ProductData[7] ) ||
+					  (chkProductoVenta.Checked != bool.Parse(ProductData[1] ) ) ||
+					  (chkProductoCocina.Checked != bool.Parse(ProductData[2] ) ) )
 			{
 					if (!(bCheckName || bCheckLongName || bCheckProductCost || bCheckSellCost || bCheckCategoria))
 					{
@@ -1480,7 +1470,7 @@ namespace Cynovik
 		{
 			try
 			{
-				decimal dcValor = decimal.Parse((txtPrecioVenta.Text));
+				decimal dcValor = decimal.Parse(txtPrecioVenta.Text);
 				txtPrecioVenta.ForeColor = Color.Orange;
 				txtPrecioVenta.Text = dcValor.ToString("N") + " €";
 			}
@@ -1505,7 +1495,7 @@ namespace Cynovik
 		{
 			try
 			{
-				decimal dcValor = decimal.Parse((txtPrecioProducto.Text));
+				decimal dcValor = decimal.Parse(txtPrecioProducto.Text);
 				txtPrecioProducto.ForeColor = Color.Orange;
 				txtPrecioProducto.Text = dcValor.ToString("N") + " €";
 			}
