@@ -773,9 +773,9 @@ namespace Cynovik
 		{
 			string sCantidad = dr["Quantity"].ToString();
 
-			if(sCantidad.IndexOf(Char.Parse(","))>-1)
+			if(sCantidad.IndexOf(',')>-1)
 			{
-				sCantidad = sCantidad.TrimEnd(Char.Parse("0"));
+				sCantidad = sCantidad.TrimEnd('0');
 			}
 
 			if(sCantidad.EndsWith(","))
@@ -814,8 +814,7 @@ namespace Cynovik
 		private string GetPrecioProductoTxt(DataRow dr)
 		{
 			decimal precio = Decimal.Parse(dr["UnitCost"].ToString());
-			string precioProductoTxt = precio.ToString("N") + " €";
-			return precioProductoTxt;
+			return precio.ToString("N") + " €";
 		}
 
 		private string GetCategoria(DataRow dr)
@@ -866,17 +865,17 @@ namespace Cynovik
 						fic.Delete();
 					}
 					
-					string g = Guid.NewGuid().ToString();
+					string sGuid = Guid.NewGuid().ToString();
 					
-					sImageName = g + "." + fileType;
+					sImageName = sGuid + "." + fileType;
 
 					string sFileName = Application.StartupPath + "/" + sImageName;
 
 					FileInfo fi = new FileInfo(sFileName);
 					if (!fi.Exists)
 					{
-						FileInfo fiN = new FileInfo(fileName);
-						fiN.CopyTo(sFileName);
+						FileInfo fiOrigen = new FileInfo(fileName);
+						fiOrigen.CopyTo(sFileName);
 					}
 
 					picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
@@ -905,11 +904,11 @@ namespace Cynovik
 
 			Bitmap bmpImagen = GenerateFolderPic(txtNombre.Text);
 
-			string g = Guid.NewGuid().ToString();
-			bmpImagen.Save(Application.StartupPath + "/" + g + ".jpg",ImageFormat.Jpeg);
+			string sGuid = Guid.NewGuid().ToString();
+			bmpImagen.Save(Application.StartupPath + "/" + sGuid + ".jpg",ImageFormat.Jpeg);
 			bmpImagen.Dispose();
 
-			sImageName =  g + ".jpg";
+			sImageName =  sGuid + ".jpg";
 
 			picImagenProducto.Image = Image.FromFile(Application.StartupPath + "/" + sImageName);
 			bImagen = true;
@@ -947,10 +946,10 @@ namespace Cynovik
 			Graphics g = Graphics.FromImage(bmOut);
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-			Color c256 = Color.White;
-			Color c32 = Color.FromArgb(30,30,30);
-			SolidBrush blackBrush = new SolidBrush(c256);
-			SolidBrush greyBrush = new SolidBrush(c32);
+			Color colBlanco = Color.White;
+			Color colFondo = Color.FromArgb(30,30,30);
+			SolidBrush whiteBrush = new SolidBrush(colBlanco);
+			SolidBrush greyBrush = new SolidBrush(colFondo);
 
 			g.FillRectangle(greyBrush, rectf);
 
@@ -964,8 +963,8 @@ namespace Cynovik
 			drawFormat.LineAlignment = StringAlignment.Center; 
 
 			rectf.Offset(3,3);
-			g.DrawString(sText, drawFont,blackBrush, rectf, drawFormat); 
-			g.Dispose(); blackBrush.Dispose(); greyBrush.Dispose(); drawFont.Dispose(); drawFormat.Dispose();
+			g.DrawString(sText, drawFont,whiteBrush, rectf, drawFormat); 
+			g.Dispose(); whiteBrush.Dispose(); greyBrush.Dispose(); drawFont.Dispose(); drawFormat.Dispose();
 
 			return bmOut;
 		}
@@ -1130,15 +1129,15 @@ namespace Cynovik
 
 				string sFicImagen = "img/pro/" +  sImageName;
 
-				FileInfo finalF = new FileInfo(sFicImagen);
-				if (!finalF.Exists)
+				FileInfo fiImg = new FileInfo(sFicImagen);
+				if (!fiImg.Exists)
 				{
 					//Copiamos La imagen creada a fichero
-					FileInfo iPic = new FileInfo(Application.StartupPath +"/"+ sImageName);
-					iPic.CopyTo(sFicImagen);
+					FileInfo fileSrc = new FileInfo(Application.StartupPath +"/"+ sImageName);
+					fileSrc.CopyTo(sFicImagen);
 
 					//Borramos de la carpeta local
-					iPic.Delete();
+					fileSrc.Delete();
 				}
 			}
 			else
@@ -1266,19 +1265,6 @@ namespace Cynovik
 				{
 					string path = uiManAlmacen.url;
 					int posicion = path.LastIndexOf("/");
-					string newCategory = path.Substring(posicion-1, 1);
-					for (int i = posicion-2; i > 0; i--)
-					{
-						string nLetra = path.Substring(i,1);
-						if(nLetra == "/")
-						{
-							break;
-						}
-						else
-						{
-							newCategory = newCategory.Insert(0,nLetra);
-						}
-					}
 					uiManAlmacen.url = path.Substring(0,posicion);
 					uiManAlmacen.categoria = xmlCategorias.SelectSingleNode("//cat[@id='" + uiManAlmacen.categoria + "']").ParentNode.ParentNode.Attributes.GetNamedItem("id").Value;
 					uiManAlmacen.xpath = "//cat[@id='" + uiManAlmacen.categoria + "']";
