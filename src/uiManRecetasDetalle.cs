@@ -100,9 +100,9 @@ namespace Cynovik
 
                     foreach (XmlNode Prod in Productos)
                     {
-                        string strIdProducto = Prod.Attributes.GetNamedItem("id").Value;
+                        string sCategoryId = Prod.Attributes.GetNamedItem("id").Value;
 
-                        PonerProductos(strIdProducto);
+                        PonerProductos(sCategoryId);
                     }
                 }
             }
@@ -715,8 +715,8 @@ namespace Cynovik
         private void PonerProductos(string categoryId)
         {
             ProductDS ProductDS = new ProductDS();
-            ProductBusinessObject countBO = new ProductBusinessObject();
-            countBO.GetProductsByCategoryId(ProductDS, categoryId, 0, 0);
+            ProductBusinessObject productBO = new ProductBusinessObject();
+            productBO.GetProductsByCategoryId(ProductDS, categoryId, 0, 0);
 
             if (ProductDS.Products.Rows.Count != 0)
             {
@@ -742,9 +742,9 @@ namespace Cynovik
                 cmdSumar.Enabled = false;
 
                 SellerProductDS SellerProductDS = new SellerProductDS();
-                ProductBusinessObject countBO = new ProductBusinessObject();
+                ProductBusinessObject productBO = new ProductBusinessObject();
 
-                countBO.GetAllSellerProducts(SellerProductDS, 0, 0);
+                productBO.GetAllSellerProducts(SellerProductDS, 0, 0);
 
                 if (SellerProductDS.SellerProducts.Rows.Count != 0)
                 {
@@ -762,9 +762,9 @@ namespace Cynovik
             else
             {
                 ProductDS ProductDS = new ProductDS();
-                ProductBusinessObject countBO = new ProductBusinessObject();
+                ProductBusinessObject productBO = new ProductBusinessObject();
 
-                countBO.GetAllProducts(ProductDS, 0, 0);
+                productBO.GetAllProducts(ProductDS, 0, 0);
 
                 if (ProductDS.Products.Rows.Count != 0)
                 {
@@ -815,7 +815,7 @@ namespace Cynovik
 
         public string[] readRecipeData(DataRow dr)
         {
-            decimal PrecioProducto = new decimal(0.0);
+            decimal PrecioProducto = 0;
             string[] itemData = new string[5];
 
             itemData[0] = GetRecipeMixProductIDTxt(dr);
@@ -824,8 +824,8 @@ namespace Cynovik
                 itemData[1] = "Si";
 
                 SellerProductDS SellerProductDS = new SellerProductDS();
-                ProductBusinessObject countBO = new ProductBusinessObject();
-                countBO.GetSellerProductById(SellerProductDS, GetRecipeMixProductID(dr));
+                ProductBusinessObject productBO = new ProductBusinessObject();
+                productBO.GetSellerProductById(SellerProductDS, GetRecipeMixProductID(dr));
                 itemData[2] = SellerProductDS.SellerProducts.Rows[0]["ModelName"].ToString();
                 PrecioProducto = decimal.Parse(SellerProductDS.SellerProducts.Rows[0]["UnitCost"].ToString());
             }
@@ -834,8 +834,8 @@ namespace Cynovik
                 itemData[1] = "No";
 
                 ProductDS ProductDS = new ProductDS();
-                ProductBusinessObject countBO = new ProductBusinessObject();
-                countBO.GetProductById(ProductDS, GetRecipeMixProductID(dr));
+                ProductBusinessObject productBO = new ProductBusinessObject();
+                productBO.GetProductById(ProductDS, GetRecipeMixProductID(dr));
                 itemData[2] = ProductDS.Products.Rows[0]["ModelNumber"].ToString();
                 PrecioProducto = decimal.Parse(ProductDS.Products.Rows[0]["SellerUnitCost"].ToString());
             }
@@ -851,7 +851,7 @@ namespace Cynovik
 
         private void CalcularPrecios(bool PrimerCalculo)
         {
-            decimal PrecioCalculado = new decimal(0.0);
+            decimal PrecioCalculado = 0;
 
             if (PrimerCalculo)
             {
@@ -868,7 +868,7 @@ namespace Cynovik
 
                 txtPrecioTotal.Text = PrecioCalculado.ToString("N") + " €";
 
-                decimal MargenMarketing = decimal.Parse("0,8");
+                decimal MargenMarketing = 0.8m;
 
                 decimal PrecioMinimo = PrecioCalculado + (PrecioCalculado * MargenMarketing);
 
@@ -887,7 +887,7 @@ namespace Cynovik
                     txtPrecioRecomendado.Text = "0,00 €";
                 else
                 {
-                    decimal MargenMarketing = decimal.Parse("0,8");
+                    decimal MargenMarketing = 0.8m;
 
                     decimal PrecioMinimo = PrecioCalculado + (PrecioCalculado * MargenMarketing);
 
@@ -942,17 +942,13 @@ namespace Cynovik
         private string GetPrecioVentaTxt(DataRow dr)
         {
             decimal Precio = decimal.Parse(dr["UnitCost"].ToString());
-            string StrPrecio = Precio.ToString("N") + " €";
-
-            return StrPrecio;
+            return Precio.ToString("N") + " €";
         }
 
         private string GetPrecioProductoTxt(DataRow dr)
         {
             decimal Precio = decimal.Parse(dr["SellerUnitCost"].ToString());
-            string StrPrecio = Precio.ToString("N") + " €";
-
-            return StrPrecio;
+            return Precio.ToString("N") + " €";
         }
 
         private string GetNombreLargo(DataRow dr)
@@ -1013,9 +1009,7 @@ namespace Cynovik
         private string GetProductListPrecioTxt(DataRow dr, int ProductFamily)
         {
             decimal Precio = decimal.Parse(dr[ProductFamily == 0 ? "UnitCost" : "SellerUnitCost"].ToString());
-            string StrPrecio = Precio.ToString("N") + " €";
-
-            return StrPrecio;
+            return Precio.ToString("N") + " €";
         }
 
         private string GetRecipeMixProductIDTxt(DataRow dr)
@@ -1046,9 +1040,9 @@ namespace Cynovik
                 
                 ProductDS ProductDS = new ProductDS();
                 RecipeDS RecipeDS = new RecipeDS();
-                ProductBusinessObject countBO = new ProductBusinessObject();
+                ProductBusinessObject productBO = new ProductBusinessObject();
 
-                countBO.GetProductById(ProductDS, ProductId);
+                productBO.GetProductById(ProductDS, ProductId);
                 if (ProductDS.Products.Rows.Count == 1)
                 {
                     if (picImagenProducto.Image != null)
@@ -1060,7 +1054,7 @@ namespace Cynovik
                         picImagenProducto.Image = System.Drawing.Image.FromFile("img/sys/sinimagen.jpg");
                 }
 
-                countBO.GetRecipeByProductId(RecipeDS, ProductId);
+                productBO.GetRecipeByProductId(RecipeDS, ProductId);
                 if (RecipeDS.ProductRecipes.Rows.Count > 0)
                 {
                     foreach (ListViewItem li in new System.Collections.ArrayList(lstReceta.Items))
@@ -1329,9 +1323,9 @@ namespace Cynovik
             int ProductId = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].Text);
 
             RecipeDS RecipeDS = new RecipeDS();
-            ProductBusinessObject countBO = new ProductBusinessObject();
+            ProductBusinessObject productBO = new ProductBusinessObject();
             
-            countBO.GetRecipeByProductId(RecipeDS, ProductId);
+            productBO.GetRecipeByProductId(RecipeDS, ProductId);
             
             if (lstReceta.Items.Count != RecipeDS.ProductRecipes.Rows.Count)
             {
@@ -1478,8 +1472,8 @@ namespace Cynovik
             decimal SellerUnitCost = decimal.Parse(txtPrecioTotal.Text.Remove(txtPrecioTotal.Text.Length - 2, 2));
             decimal UnitCost = decimal.Parse(txtPrecioVenta.Text.Remove(txtPrecioVenta.Text.Length - 2, 2));
 
-            ProductBusinessObject countBO = new ProductBusinessObject();
-            countBO.UpdateProductCost(ProductId, SellerUnitCost, UnitCost);
+            ProductBusinessObject productBO = new ProductBusinessObject();
+            productBO.UpdateProductCost(ProductId, SellerUnitCost, UnitCost);
 
             lstProductos.Items[lstProductos.SelectedItems[0].Index].SubItems[5].Text = txtPrecioTotal.Text;
             lstProductos.Items[lstProductos.SelectedItems[0].Index].SubItems[6].Text = txtPrecioVenta.Text;
@@ -1490,8 +1484,8 @@ namespace Cynovik
         private void cmdGuardar_Click(object sender, System.EventArgs e)
         {
             int ProductId = int.Parse(lstProductos.Items[lstProductos.SelectedItems[0].Index].SubItems[0].Text);
-            ProductBusinessObject countBO = new ProductBusinessObject();
-            countBO.DeleteProductRecipe(ProductId);
+            ProductBusinessObject productBO = new ProductBusinessObject();
+            productBO.DeleteProductRecipe(ProductId);
 
             foreach (ListViewItem li in lstReceta.Items)
             {
@@ -1499,7 +1493,7 @@ namespace Cynovik
                 if (li.SubItems[1].Text == "No")
                     Mixed = 1;
 
-                countBO.InsertProductRecipeItem(ProductId, int.Parse(li.SubItems[0].Text), li.SubItems[3].Text, Mixed);
+                productBO.InsertProductRecipeItem(ProductId, int.Parse(li.SubItems[0].Text), li.SubItems[3].Text, Mixed);
             }
             
             cmdGuardar.Text = "";
@@ -1539,14 +1533,6 @@ namespace Cynovik
                 {
                     string Url = uiManRecetas.url;
                     int indexLast = Url.LastIndexOf("/");
-                    string IdCategory = Url.Substring(indexLast - 1, 1);
-                    for (int j = indexLast - 2; j > 0; j--)
-                    {
-                        string StrLetra = Url.Substring(j, 1);
-                        if (StrLetra == "/")
-                            break;
-                        IdCategory = IdCategory.Insert(0, StrLetra);
-                    }
                     
                     uiManRecetas.url = Url.Substring(0, indexLast);
                     uiManRecetas.categoria = this.xmlCategorias.SelectSingleNode("//cat[@id='" + uiManRecetas.categoria + "']").ParentNode.ParentNode.Attributes.GetNamedItem("id").Value;
