@@ -43,8 +43,8 @@ namespace Cynovik.Tests
 		/// <summary>A settled order of one line.</summary>
 		public static void Sale(DateTime when, int productId, int quantity, decimal price, decimal cost)
 		{
-			int order = (int)Db.Scalar("INSERT INTO Orders (CustomerID, OrderDate) VALUES (1, @p0) RETURNING OrderID", when);
-			Db.Exec("INSERT INTO OrderDetails (OrderID, ProductID, Quantity, UnitCost, SellerUnitCost) VALUES (@p0, @p1, @p2, @p3, @p4)", order, productId, quantity, price, cost);
+			int order = (int)Scalar("INSERT INTO Orders (CustomerID, OrderDate) VALUES (1, @p0) RETURNING OrderID", when);
+			Exec("INSERT INTO OrderDetails (OrderID, ProductID, Quantity, UnitCost, SellerUnitCost) VALUES (@p0, @p1, @p2, @p3, @p4)", order, productId, quantity, price, cost);
 		}
 
 		/// <summary>A product for sale; returns its id.</summary>
@@ -154,7 +154,7 @@ namespace Cynovik.Tests
 		public static void CloseAll()
 		{
 			foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-				if (f != inicio) ((Form)f).Dispose();
+				if (f != inicio) f.Dispose();
 		}
 	}
 }
