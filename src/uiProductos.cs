@@ -1480,15 +1480,15 @@ namespace Cynovik
 					if (StoreController.IsInCart(StoreController.GetCartID(), iProductos[iMarco]))
 					{
 						// Artículo añadido
-						((Button)grpProductos.Controls[iBoton].Controls[0]).Text = "+";
-						((Button)grpProductos.Controls[iBoton].Controls[0]).Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
+						grpProductos.Controls[iBoton].Controls[0].Text = "+";
+						grpProductos.Controls[iBoton].Controls[0].Font = new System.Drawing.Font("Verdana", 18.0F, FontStyle.Bold);
 
 					}
 					else
 					{
 						// Artículo no añadido
-						((Button)grpProductos.Controls[iBoton].Controls[0]).Text = "Añadir a la cuenta";
-						((Button)grpProductos.Controls[iBoton].Controls[0]).Font = new System.Drawing.Font("Verdana", 8.0F, FontStyle.Bold);
+						grpProductos.Controls[iBoton].Controls[0].Text = "Añadir a la cuenta";
+						grpProductos.Controls[iBoton].Controls[0].Font = new System.Drawing.Font("Verdana", 8.0F, FontStyle.Bold);
 					}
 					grpProductos.Controls[iBoton].Controls[3].Text = sTitulo;
 					grpProductos.Controls[iBoton].Controls[2].Text = sDescripcion;
