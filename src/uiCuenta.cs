@@ -1932,7 +1932,7 @@ namespace Cynovik
             // 
             this.RefreshTimer.Enabled = true;
             this.RefreshTimer.Interval = 5000;
-            this.RefreshTimer.Tick += new System.EventHandler(this.Refreshtimer_Tick);
+            this.RefreshTimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
             // 
             // uiCuenta
             // 
@@ -2857,7 +2857,7 @@ namespace Cynovik
 
         int[] iProductos = new int[15] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 };
 
-        private void Refreshtimer_Tick(object sender, System.EventArgs e)
+        private void RefreshTimer_Tick(object sender, System.EventArgs e)
         {
             if(!bChange)
                 PonerProductos();
