@@ -68,14 +68,14 @@ namespace Cynovik
             //
             // Textos de los botones de rentabilidad
             //
-            DateTime Fecha1 = DateTime.Now;
-            while (Fecha1.DayOfWeek != DayOfWeek.Monday)
+            DateTime FechaInicio = DateTime.Now;
+            while (FechaInicio.DayOfWeek != DayOfWeek.Monday)
             {
-                Fecha1 = Fecha1.AddDays(-1);
+                FechaInicio = FechaInicio.AddDays(-1);
             }
-            DateTime Fecha2 = Fecha1.AddDays(6);
+            DateTime FechaFin = FechaInicio.AddDays(6);
 
-            cmdPedidosSemanal.Text = "Rentabilidad Semanal (Lun " + Fecha1.ToShortDateString() + " - Dom " + Fecha2.ToShortDateString() + ")";
+            cmdPedidosSemanal.Text = "Rentabilidad Semanal (Lun " + FechaInicio.ToShortDateString() + " - Dom " + FechaFin.ToShortDateString() + ")";
             cmdPedidosMensual.Text = "Rentabilidad Mensual (" + Meses[DateTime.Now.Month - 1] + " " + DateTime.Now.Year + ")";
             cmdPedidosAnual.Text = "Rentabilidad Anual (" + DateTime.Now.Year + ")";
 
@@ -350,16 +350,16 @@ namespace Cynovik
             this.Visible = false;
 
             //Coger la última semana
-            DateTime Fecha1 = DateTime.Now;
-            while (Fecha1.DayOfWeek != DayOfWeek.Monday)
+            DateTime FechaInicio = DateTime.Now;
+            while (FechaInicio.DayOfWeek != DayOfWeek.Monday)
             {
-                Fecha1 = Fecha1.AddDays(-1);
+                FechaInicio = FechaInicio.AddDays(-1);
             }
 
-            DateTime Fecha2 = Fecha1.AddDays(6);
+            DateTime FechaFin = FechaInicio.AddDays(6);
 
 
-            Form uiPedidosForm = new uiPedidos(Fecha1, Fecha2, cmdPedidosSemanal.Text);
+            Form uiPedidosForm = new uiPedidos(FechaInicio, FechaFin, cmdPedidosSemanal.Text);
             uiPedidosForm.ShowDialog();
             uiPedidosForm.Dispose();
             this.Visible = true;
@@ -369,39 +369,39 @@ namespace Cynovik
         {
             this.Visible = false;
 
-            DateTime _fecha2;
+            DateTime _fechaFin;
 
-            String _Fecha1String = "1/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
-            String _Fecha2String = "31/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
+            String _FechaInicioString = "1/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
+            String _FechaFinString = "31/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
 
             try
             {
-                _fecha2 = DateTime.Parse(_Fecha2String);
+                _fechaFin = DateTime.Parse(_FechaFinString);
             }
             catch
             {
                 try
                 {
-                    _Fecha2String = "30/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
-                    _fecha2 = DateTime.Parse(_Fecha2String);
+                    _FechaFinString = "30/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
+                    _fechaFin = DateTime.Parse(_FechaFinString);
                 }
                 catch
                 {
                     try
                     {
-                        _Fecha2String = "29/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
-                        _fecha2 = DateTime.Parse(_Fecha2String);
+                        _FechaFinString = "29/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
+                        _fechaFin = DateTime.Parse(_FechaFinString);
                     }
                     catch
                     {
-                        _Fecha2String = "28/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
-                        _fecha2 = DateTime.Parse(_Fecha2String);
+                        _FechaFinString = "28/" + DateTime.Now.Month + "/" + DateTime.Now.Year;
+                        _fechaFin = DateTime.Parse(_FechaFinString);
                     }
                 }
             }
 
 
-            Form uiPedidosForm = new uiPedidos(DateTime.Parse(_Fecha1String), _fecha2, cmdPedidosMensual.Text);
+            Form uiPedidosForm = new uiPedidos(DateTime.Parse(_FechaInicioString), _fechaFin, cmdPedidosMensual.Text);
             uiPedidosForm.ShowDialog();
             uiPedidosForm.Dispose();
             this.Visible = true;
@@ -411,11 +411,11 @@ namespace Cynovik
         {
             this.Visible = false;
 
-            String _Fecha1String = "1/1/" + DateTime.Now.Year;
-            String _Fecha2String = "31/12/" + DateTime.Now.Year;
+            String _FechaInicioString = "1/1/" + DateTime.Now.Year;
+            String _FechaFinString = "31/12/" + DateTime.Now.Year;
 
 
-            Form uiPedidosForm = new uiPedidos(DateTime.Parse(_Fecha1String), DateTime.Parse(_Fecha2String), cmdPedidosAnual.Text);
+            Form uiPedidosForm = new uiPedidos(DateTime.Parse(_FechaInicioString), DateTime.Parse(_FechaFinString), cmdPedidosAnual.Text);
             uiPedidosForm.ShowDialog();
             uiPedidosForm.Dispose();
             this.Visible = true;
