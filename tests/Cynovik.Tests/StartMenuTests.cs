@@ -42,6 +42,7 @@ namespace Cynovik.Tests
 
 		private static string StartMenuWith(string from, string to)
 		{
+			Ui.Start(); // libgdiplus gives its only startup token to the first domain that draws: this one, so that its images can be disposed
 			string config = Path.GetTempFileName();
 			File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace(from, to));
 			AppDomain domain = AppDomain.CreateDomain("menu", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
